@@ -64,6 +64,28 @@ namespace LanleNex
         [DllImport("hhpImgrSdk.dll", EntryPoint = "hhpSendMessage")]
         public static extern Result_t hhpSendMessage(byte[] szMsg, int nLen, bool bSendRaw, byte[] szReply, int nLenToRead, ref int nRetLen);
 
+        // Serial-port entry points used by SettingControl (the MS320 serial copy).
+        [DllImport("hhpImgrSdk.dll", EntryPoint = "InitialPort")]
+        public static extern int InitialPort(int nPort, int nBaudrate, int nDatabits, int nParity, int nStopbits);
+
+        [DllImport("hhpImgrSdk.dll", EntryPoint = "SetModel")]
+        public static extern void SetModel(int nModel);
+
+        [DllImport("hhpImgrSdk.dll", EntryPoint = "SendCommandSet")]
+        public static extern int SendCommandSet(int nPort, byte[] szCommand, byte[] szRead);
+
+        [DllImport("hhpImgrSdk.dll", EntryPoint = "GetConfigureSet")]
+        public static extern int GetConfigureSet(int nPort, char cCommand, byte[] szRead);
+
+        [DllImport("hhpImgrSdk.dll", EntryPoint = "GetConfigure")]
+        public static extern int GetConfigure(int nPort, byte[] szCommand, byte[] szRead);
+
+        [DllImport("hhpImgrSdk.dll", EntryPoint = "ResetScanner")]
+        public static extern int ResetScanner(int nPort);
+
+        [DllImport("hhpImgrSdk.dll", EntryPoint = "ClosePort")]
+        public static extern int ClosePort(int nPort);
+
         public enum Compression_t
         {
             COMPRESSION_NONE = 0,		// No compression

@@ -96,6 +96,37 @@ namespace GalnoTec
         }
 
 
+        // Without viewers, for the USB type switch.
+        public SettingControl(bool bViewer)
+        {
+            this.settingMode = new SettingMode();
+        }
+
+        public bool Connect()
+        {
+            int nPort, nBaudrate, nDatabits, nParity, nStopbits;
+            if (false == GetParam(out nPort, out nBaudrate, out nParity, out nDatabits, out nStopbits))
+            {
+                return false;
+            }
+            // The SDK counts ports from zero: Com1 is 0.
+            settingMode.Port = nPort - 1;
+            return LanleNex.BrinotiaDll.hhpConnect(settingMode.Port, IntPtr.Zero) == LanleNex.BrinotiaDll.Result_t.RESULT_SUCCESS;
+        }
+
+        public bool SetUSBType(string strOpCode)
+        {
+            byte[] szCommand = System.Text.Encoding.ASCII.GetBytes(strOpCode + ".");
+            byte[] szReply = new byte[32];
+            int nRetLen = 0;
+            return LanleNex.BrinotiaDll.hhpSendMessage(szCommand, szCommand.Length, false, szReply, szReply.Length, ref nRetLen) == LanleNex.BrinotiaDll.Result_t.RESULT_SUCCESS;
+        }
+
+        public void Disconnect()
+        {
+            LanleNex.BrinotiaDll.hhpDisconnect();
+        }
+
         //initial setting and viewer
         private void FillViewer()
         {

@@ -139,6 +139,9 @@ namespace GalnoTec
         /// </summary>
         private byte[] m_BarcodeSetting = new byte[256];
 
+        // Scanner port, counted from zero (Com1 is 0).
+        public int Port;
+
 
         /// <summary>
         /// SettingMode
