@@ -19,7 +19,11 @@ mcs -nologo $WARN -target:library -out:out/LanleNex.dll 002_LanleNex/src/*.cs
 G=003_GalnoTec/src
 mcs -nologo $WARN -target:library -out:out/GalnoTec.dll -r:out/LanleNex.dll \
   -r:System.Windows.Forms -r:System.Drawing -r:System.Data $(resources $G GalnoTec) \
-  $(for f in Global.2.cs SettingControl.2.cs SettingMode.cs EventNumber.cs ProgressBarDlg.cs String_Edit.cs Setting.cs DataFrm.cs DataFrm.2.Designer.cs DalvoVio.Designer.cs DalvoVio_ch_CHS.Designer.cs BEEPViewer.cs CODABARViewer.2.cs CODE11Viewer.cs CODE11Viewer.Designer.cs CODE128Viewer.2.cs CODE39Viewer.2.cs CODE93Viewer.2.cs CODE93Viewer.designer.cs EAN13Viewer.2.cs EAN8Viewer.2.cs INDUSTRIAL2OF5Viewer.cs INTERLEAVED20F5Viewer.cs ITALIANViewer.cs KEYBOARDViewer.cs MATRIX2OF5Viewer.2.cs MSIViewer.2.cs PDFViewer.cs PDFViewer.designer.cs RS232Viewer.cs RSS14Viewer.cs RSS14Viewer.designer.cs RSSEXPANDEDViewer.cs RSSLIMITEDViewer.cs SCANViewer.cs STANDARD2OF5Viewer.cs STANDARD2OF5Viewer.Designer.cs STRINGViewer.cs STRINGViewer.designer.cs TELEPENViewer.cs TELEPENViewer.Designer.cs TRANSMISSIONViewer.cs UKViewer.cs UPCAViewer.2.cs UPCEViewer.2.cs CHINAPORTViewer.cs; do echo $G/$f; done)
+  $(for f in Global.2.cs SettingControl.2.cs SettingMode.cs EventNumber.cs ProgressBarDlg.cs String_Edit.cs Setting.cs DataFrm.cs DataFrm.2.Designer.cs DalvoVio.Designer.cs DalvoVio_ch_CHS.Designer.cs BEEPViewer.cs CODABARViewer.2.cs CODE11Viewer.cs CODE11Viewer.Designer.cs CODE128Viewer.2.cs CODE39Viewer.2.cs CODE93Viewer.2.cs CODE93Viewer.designer.cs EAN13Viewer.2.cs EAN8Viewer.2.cs INDUSTRIAL2OF5Viewer.cs INTERLEAVED20F5Viewer.cs ITALIANViewer.cs KEYBOARDViewer.cs MATRIX2OF5Viewer.2.cs MSIViewer.2.cs PDFViewer.cs PDFViewer.designer.cs RS232Viewer.cs RSS14Viewer.cs RSS14Viewer.designer.cs RSSEXPANDEDViewer.cs RSSLIMITEDViewer.cs SCANViewer.cs STANDARD2OF5Viewer.cs STANDARD2OF5Viewer.Designer.cs STRINGViewer.cs STRINGViewer.designer.cs TELEPENViewer.cs TELEPENViewer.Designer.cs TRANSMISSIONViewer.cs UKViewer.cs UPCAViewer.2.cs UPCEViewer.2.cs CHINAPORTViewer.cs MSplitContainer.cs About.cs; do echo $G/$f; done)
+
+# 004: SCMMain
+mcs -nologo $WARN -target:winexe -out:out/SCMMain.exe -r:out/GalnoTec.dll -r:out/LanleNex.dll \
+  -r:System.Windows.Forms -r:System.Drawing -r:System $(resources 004_GalnoTec/src GalnoTec) 004_GalnoTec/src/*.cs
 
 # The scanner SDK stand-in (README), loaded by Mono for hhpImgrSdk.dll.
 gcc -shared -fPIC -O2 -o out/libhhpImgrSdk.so stubs/hhpImgrSdk.c

@@ -43,7 +43,8 @@ namespace GalnoTec
 				rwIni = new FileStream(strFileName, FileMode.Open);
 				sRead = new StreamReader(rwIni);
 				//movePort
-				movePort = sRead.ReadLine();
+				// The line is "Port:Com5", as SettingControl and the test pad read it.
+				movePort = sRead.ReadLine().Split('m')[1];
 				if (movePort == "Auto")
 				{
 					settingMode.Port = 255;
@@ -84,8 +85,8 @@ namespace GalnoTec
 			string tempComPort = cmbPort.Text.Trim();
 			if (tempComPort != null && tempComPort != "")
 			{
-				// "Com7" splits on 'm' into "Co" and "7". The text after "Com" is what gets
-				// written, which matches the values Load reads back.
+				// "Com7" splits on 'm' into "Co" and "7". The line written is "Port:Com7", which
+				// Load, SettingControl and the test pad read back.
 				string[] tempString = tempComPort.Split('m');
 				if (tempString[1] == "Auto")
 				{
@@ -102,7 +103,7 @@ namespace GalnoTec
 				}
 				FileStream rwIni = new FileStream(strFileName, FileMode.Create);
 				StreamWriter sWrite = new StreamWriter(rwIni);
-				sWrite.WriteLine(tempString[1]);
+				sWrite.WriteLine("Port:" + tempComPort);
 
 				sWrite.Close();
 				rwIni.Close();

@@ -65,6 +65,7 @@ namespace GalnoTec
 		private System.Windows.Forms.ToolStripMenuItem toolStripMenuItemReset;
 		private System.Windows.Forms.ToolStripSeparator toolStripSeparator4;
 		private System.Windows.Forms.ToolStripMenuItem toolStripMenuItem1;
+		private System.Windows.Forms.ToolStripMenuItem usbTypeToolStripMenuItem;
 		
 			
 		public SCMMain()
@@ -569,7 +570,7 @@ namespace GalnoTec
 			if(nodeType == OptionControl.NodeType.Code39)
 			{
 				Cursor.Current=Cursors.WaitCursor;
-				isSuccess=setting.Down(Global.BarcodeType.Code39);
+				isSuccess=setting.Down(Global.BarcodeType.CODE39);
 				Cursor.Current=Cursors.Default;
 
 				if(isSuccess==false)
@@ -582,7 +583,7 @@ namespace GalnoTec
 				Cursor.Current=Cursors.WaitCursor;
 				// The tree's InterLeaved node maps to BarcodeType.Interleaved. The two spellings
 				// differ, so keep both when renaming either enum.
-				isSuccess=setting.Down(Global.BarcodeType.Interleaved);
+				isSuccess=setting.Down(Global.BarcodeType.INTERLEAVED2OF5);
 				Cursor.Current=Cursors.Default;
 
 				if(isSuccess==false)
@@ -593,7 +594,7 @@ namespace GalnoTec
 			if(nodeType == OptionControl.NodeType.Industrial)
 			{
 				Cursor.Current=Cursors.WaitCursor;
-				isSuccess=setting.Down(Global.BarcodeType.Industrial);
+				isSuccess=setting.Down(Global.BarcodeType.INDUSTRIAL2OF5);
 				Cursor.Current=Cursors.Default;
 
 				if(isSuccess==false)
@@ -604,7 +605,7 @@ namespace GalnoTec
 			if(nodeType == OptionControl.NodeType.Matrix)
 			{
 				Cursor.Current=Cursors.WaitCursor;
-				isSuccess=setting.Down(Global.BarcodeType.Matrix);
+				isSuccess=setting.Down(Global.BarcodeType.MATRIX20F5EUR);
 				Cursor.Current=Cursors.Default;
 
 				if(isSuccess==false)
@@ -615,7 +616,7 @@ namespace GalnoTec
 			if(nodeType == OptionControl.NodeType.Codabar)
 			{
 				Cursor.Current=Cursors.WaitCursor;
-				isSuccess=setting.Down(Global.BarcodeType.Codabar);
+				isSuccess=setting.Down(Global.BarcodeType.CODABAR);
 				Cursor.Current=Cursors.Default;
 
 				if(isSuccess==false)
@@ -626,7 +627,7 @@ namespace GalnoTec
 			if(nodeType == OptionControl.NodeType.Code128)
 			{
 				Cursor.Current=Cursors.WaitCursor;
-				isSuccess=setting.Down(Global.BarcodeType.Code128);
+				isSuccess=setting.Down(Global.BarcodeType.CODE128);
 				Cursor.Current=Cursors.Default;
 
 				if(isSuccess==false)
@@ -637,7 +638,7 @@ namespace GalnoTec
 			if(nodeType == OptionControl.NodeType.Code93)
 			{
 				Cursor.Current=Cursors.WaitCursor;
-				isSuccess=setting.Down(Global.BarcodeType.Code93);
+				isSuccess=setting.Down(Global.BarcodeType.CODE93);
 				Cursor.Current=Cursors.Default;
 
 				if(isSuccess==false)
@@ -648,7 +649,7 @@ namespace GalnoTec
 			if(nodeType == OptionControl.NodeType.Code11)
 			{
 				Cursor.Current=Cursors.WaitCursor;
-				isSuccess=setting.Down(Global.BarcodeType.Code11);
+				isSuccess=setting.Down(Global.BarcodeType.CODE11);
 				Cursor.Current=Cursors.Default;
 
 				if(isSuccess==false)
@@ -670,7 +671,7 @@ namespace GalnoTec
 			if(nodeType == OptionControl.NodeType.UKPost)
 			{
 				Cursor.Current=Cursors.WaitCursor;
-				isSuccess=setting.Down(Global.BarcodeType.UKPost);
+				isSuccess=setting.Down(Global.BarcodeType.UK);
 				Cursor.Current=Cursors.Default;
 
 				if(isSuccess==false)
@@ -681,7 +682,7 @@ namespace GalnoTec
 			if(nodeType ==OptionControl.NodeType.Telepen)
 			{
 				Cursor.Current=Cursors.WaitCursor;
-				isSuccess=setting.Down(Global.BarcodeType.Telepen);
+				isSuccess=setting.Down(Global.BarcodeType.TELEPEN);
 				Cursor.Current=Cursors.Default;
 
 				if(isSuccess==false)
@@ -693,7 +694,7 @@ namespace GalnoTec
 			if(nodeType ==OptionControl.NodeType.Standard)
 			{
 				Cursor.Current=Cursors.WaitCursor;
-				isSuccess=setting.Down(Global.BarcodeType.Standard);
+				isSuccess=setting.Down(Global.BarcodeType.STANDARD2OF5);
 				Cursor.Current=Cursors.Default;
 
 				if(isSuccess==false)
@@ -705,7 +706,7 @@ namespace GalnoTec
 			if(nodeType ==OptionControl.NodeType.ChinaPost)
 			{
 				Cursor.Current=Cursors.WaitCursor;
-				isSuccess=setting.Down(Global.BarcodeType.ChinaPost);
+				isSuccess=setting.Down(Global.BarcodeType.CHINAPOST);
 				Cursor.Current=Cursors.Default;
 
 				if(isSuccess==false)
@@ -717,7 +718,7 @@ namespace GalnoTec
 			if(nodeType ==OptionControl.NodeType.Italian)
 			{
 				Cursor.Current=Cursors.WaitCursor;
-				isSuccess=setting.Down(Global.BarcodeType.Italian);
+				isSuccess=setting.Down(Global.BarcodeType.ITALIAN);
 				Cursor.Current=Cursors.Default;
 
 				if(isSuccess==false)
@@ -753,7 +754,7 @@ namespace GalnoTec
 			if(nodeType ==OptionControl.NodeType.RSSLimited)
 			{
 				Cursor.Current=Cursors.WaitCursor;
-				isSuccess=setting.Down(Global.BarcodeType.RSSLimited);
+				isSuccess=setting.Down(Global.BarcodeType.RSSLIMITED);
 				Cursor.Current=Cursors.Default;
 
 				if(isSuccess==false)
@@ -765,7 +766,7 @@ namespace GalnoTec
 			if(nodeType ==OptionControl.NodeType.RSSExpanded)
 			{
 				Cursor.Current=Cursors.WaitCursor;
-				isSuccess=setting.Down(Global.BarcodeType.RSSExpanded);
+				isSuccess=setting.Down(Global.BarcodeType.RSSEXPANDED);
 				Cursor.Current=Cursors.Default;
 
 				if(isSuccess==false)
@@ -791,7 +792,7 @@ namespace GalnoTec
 			if(nodeType ==OptionControl.NodeType.Scan)
 			{
 				Cursor.Current=Cursors.WaitCursor;
-				isSuccess=setting.Down(Global.BarcodeType.Scan);
+				isSuccess=setting.Down(Global.BarcodeType.SCAN);
 				Cursor.Current=Cursors.Default;
 
 				if(isSuccess==false)
@@ -817,7 +818,7 @@ namespace GalnoTec
 			if(nodeType ==OptionControl.NodeType.Transmission)
 			{
 				Cursor.Current=Cursors.WaitCursor;
-				isSuccess=setting.Down(Global.BarcodeType.Transmission);
+				isSuccess=setting.Down(Global.BarcodeType.TRANSMISSION);
 				Cursor.Current=Cursors.Default;
 
 				if(isSuccess==false)
@@ -827,13 +828,13 @@ namespace GalnoTec
 				}
 			}
 
-			// The String node maps to nine separate barcode types, sent in this fixed order. Each
-			// call runs even if an earlier one failed, so a bad link can show up to nine "Down
+			// The String node maps to eight separate barcode types, sent in this fixed order. Each
+			// call runs even if an earlier one failed, so a bad link can show up to eight "Down
 			// Fail" boxes in a row.
 			if(nodeType ==OptionControl.NodeType.String)
 			{
 				Cursor.Current=Cursors.WaitCursor;
-				isSuccess=setting.Down(Global.BarcodeType.Prefix);
+				isSuccess=setting.Down(Global.BarcodeType.STRING_PRFEIX);
 				Cursor.Current=Cursors.Default;
 
 				if(isSuccess==false)
@@ -842,7 +843,7 @@ namespace GalnoTec
 				}
 
 				Cursor.Current=Cursors.WaitCursor;
-				isSuccess=setting.Down(Global.BarcodeType.Suffix);
+				isSuccess=setting.Down(Global.BarcodeType.STRING_SUFFIX);
 				Cursor.Current=Cursors.Default;
 
 				if(isSuccess==false)
@@ -851,7 +852,7 @@ namespace GalnoTec
 				}
 
 				Cursor.Current=Cursors.WaitCursor;
-				isSuccess=setting.Down(Global.BarcodeType.Terminator);
+				isSuccess=setting.Down(Global.BarcodeType.STRING_PREAMBLE);
 				Cursor.Current=Cursors.Default;
 
 				if(isSuccess==false)
@@ -860,7 +861,7 @@ namespace GalnoTec
 				}
 
 				Cursor.Current=Cursors.WaitCursor;
-				isSuccess=setting.Down(Global.BarcodeType.General);
+				isSuccess=setting.Down(Global.BarcodeType.STRING_PROSTAMBLE);
 				Cursor.Current=Cursors.Default;
 
 				if(isSuccess==false)
@@ -869,7 +870,7 @@ namespace GalnoTec
 				}
 
 				Cursor.Current=Cursors.WaitCursor;
-				isSuccess=setting.Down(Global.BarcodeType.Specify);
+				isSuccess=setting.Down(Global.BarcodeType.STRING_INSERT1);
 				Cursor.Current=Cursors.Default;
 
 				if(isSuccess==false)
@@ -878,7 +879,7 @@ namespace GalnoTec
 				}
 
 				Cursor.Current=Cursors.WaitCursor;
-				isSuccess=setting.Down(Global.BarcodeType.ISO);
+				isSuccess=setting.Down(Global.BarcodeType.STRING_INSERT2);
 				Cursor.Current=Cursors.Default;
 
 				if(isSuccess==false)
@@ -887,7 +888,7 @@ namespace GalnoTec
 				}
 
 				Cursor.Current=Cursors.WaitCursor;
-				isSuccess=setting.Down(Global.BarcodeType.SpecifyValue);
+				isSuccess=setting.Down(Global.BarcodeType.STRING_INSERT3);
 				Cursor.Current=Cursors.Default;
 
 				if(isSuccess==false)
@@ -896,7 +897,7 @@ namespace GalnoTec
 				}
 
 				Cursor.Current=Cursors.WaitCursor;
-				isSuccess=setting.Down(Global.BarcodeType.InsertPosition);
+				isSuccess=setting.Down(Global.BarcodeType.STRING_INSERT4);
 				Cursor.Current=Cursors.Default;
 
 				if(isSuccess==false)
@@ -904,14 +905,6 @@ namespace GalnoTec
 					MessageBox.Show("Down Fail","Error");
 				}
 
-				Cursor.Current=Cursors.WaitCursor;
-				isSuccess=setting.Down(Global.BarcodeType.CodeType);
-				Cursor.Current=Cursors.Default;
-
-				if(isSuccess==false)
-				{
-					MessageBox.Show("Down Fail","Error");
-				}
 
 			}
 		}
@@ -973,7 +966,7 @@ namespace GalnoTec
 			if(nodeType == OptionControl.NodeType.Code39)
 			{
 				Cursor.Current=Cursors.WaitCursor;
-				isSuccess=setting.Up(Global.BarcodeType.Code39);
+				isSuccess=setting.Up(Global.BarcodeType.CODE39);
 				Cursor.Current=Cursors.Default;
 
 				if(isSuccess==false)
@@ -984,7 +977,7 @@ namespace GalnoTec
 			if(nodeType == OptionControl.NodeType.InterLeaved)
 			{
 				Cursor.Current=Cursors.WaitCursor;
-				isSuccess=setting.Up(Global.BarcodeType.Interleaved);
+				isSuccess=setting.Up(Global.BarcodeType.INTERLEAVED2OF5);
 				Cursor.Current=Cursors.Default;
 
 				if(isSuccess==false)
@@ -995,7 +988,7 @@ namespace GalnoTec
 			if(nodeType == OptionControl.NodeType.Industrial)
 			{
 				Cursor.Current=Cursors.WaitCursor;
-				isSuccess=setting.Up(Global.BarcodeType.Industrial);
+				isSuccess=setting.Up(Global.BarcodeType.INDUSTRIAL2OF5);
 				Cursor.Current=Cursors.Default;
 
 				if(isSuccess==false)
@@ -1006,7 +999,7 @@ namespace GalnoTec
 			if(nodeType == OptionControl.NodeType.Matrix)
 			{
 				Cursor.Current=Cursors.WaitCursor;
-				isSuccess=setting.Up(Global.BarcodeType.Matrix);
+				isSuccess=setting.Up(Global.BarcodeType.MATRIX20F5EUR);
 				Cursor.Current=Cursors.Default;
 
 				if(isSuccess==false)
@@ -1017,7 +1010,7 @@ namespace GalnoTec
 			if(nodeType == OptionControl.NodeType.Codabar)
 			{
 				Cursor.Current=Cursors.WaitCursor;
-				isSuccess=setting.Up(Global.BarcodeType.Codabar);
+				isSuccess=setting.Up(Global.BarcodeType.CODABAR);
 				Cursor.Current=Cursors.Default;
 
 				if(isSuccess==false)
@@ -1028,7 +1021,7 @@ namespace GalnoTec
 			if(nodeType == OptionControl.NodeType.Code128)
 			{
 				Cursor.Current=Cursors.WaitCursor;
-				isSuccess=setting.Up(Global.BarcodeType.Code128);
+				isSuccess=setting.Up(Global.BarcodeType.CODE128);
 				Cursor.Current=Cursors.Default;
 
 				if(isSuccess==false)
@@ -1039,7 +1032,7 @@ namespace GalnoTec
 			if(nodeType == OptionControl.NodeType.Code93)
 			{
 				Cursor.Current=Cursors.WaitCursor;
-				isSuccess=setting.Up(Global.BarcodeType.Code93);
+				isSuccess=setting.Up(Global.BarcodeType.CODE93);
 				Cursor.Current=Cursors.Default;
 
 				if(isSuccess==false)
@@ -1050,7 +1043,7 @@ namespace GalnoTec
 			if(nodeType == OptionControl.NodeType.Code11)
 			{
 				Cursor.Current=Cursors.WaitCursor;
-				isSuccess=setting.Up(Global.BarcodeType.Code11);
+				isSuccess=setting.Up(Global.BarcodeType.CODE11);
 				Cursor.Current=Cursors.Default;
 
 				if(isSuccess==false)
@@ -1072,7 +1065,7 @@ namespace GalnoTec
 			if(nodeType == OptionControl.NodeType.UKPost)
 			{
 				Cursor.Current=Cursors.WaitCursor;
-				isSuccess=setting.Up(Global.BarcodeType.UKPost);
+				isSuccess=setting.Up(Global.BarcodeType.UK);
 				Cursor.Current=Cursors.Default;
 
 				if(isSuccess==false)
@@ -1083,7 +1076,7 @@ namespace GalnoTec
 			if(nodeType ==OptionControl.NodeType.Telepen)
 			{
 				Cursor.Current=Cursors.WaitCursor;
-				isSuccess=setting.Up(Global.BarcodeType.Telepen);
+				isSuccess=setting.Up(Global.BarcodeType.TELEPEN);
 				Cursor.Current=Cursors.Default;
 
 				if(isSuccess==false)
@@ -1094,7 +1087,7 @@ namespace GalnoTec
 			if(nodeType ==OptionControl.NodeType.Standard)
 			{
 				Cursor.Current=Cursors.WaitCursor;
-				isSuccess=setting.Up(Global.BarcodeType.Standard);
+				isSuccess=setting.Up(Global.BarcodeType.STANDARD2OF5);
 				Cursor.Current=Cursors.Default;
 
 				if(isSuccess==false)
@@ -1105,7 +1098,7 @@ namespace GalnoTec
 			if(nodeType ==OptionControl.NodeType.ChinaPost)
 			{
 				Cursor.Current=Cursors.WaitCursor;
-				isSuccess=setting.Up(Global.BarcodeType.ChinaPost);
+				isSuccess=setting.Up(Global.BarcodeType.CHINAPOST);
 				Cursor.Current=Cursors.Default;
 
 				if(isSuccess==false)
@@ -1116,7 +1109,7 @@ namespace GalnoTec
 			if(nodeType ==OptionControl.NodeType.Italian)
 			{
 				Cursor.Current=Cursors.WaitCursor;
-				isSuccess=setting.Up(Global.BarcodeType.Italian);
+				isSuccess=setting.Up(Global.BarcodeType.ITALIAN);
 				Cursor.Current=Cursors.Default;
 
 				if(isSuccess==false)
@@ -1149,7 +1142,7 @@ namespace GalnoTec
 			if(nodeType ==OptionControl.NodeType.RSSLimited)
 			{
 				Cursor.Current=Cursors.WaitCursor;
-				isSuccess=setting.Up(Global.BarcodeType.RSSLimited);
+				isSuccess=setting.Up(Global.BarcodeType.RSSLIMITED);
 				Cursor.Current=Cursors.Default;
 
 				if(isSuccess==false)
@@ -1160,7 +1153,7 @@ namespace GalnoTec
 			if(nodeType ==OptionControl.NodeType.RSSExpanded)
 			{
 				Cursor.Current=Cursors.WaitCursor;
-				isSuccess=setting.Up(Global.BarcodeType.RSSExpanded);
+				isSuccess=setting.Up(Global.BarcodeType.RSSEXPANDED);
 				Cursor.Current=Cursors.Default;
 
 				if(isSuccess==false)
@@ -1184,7 +1177,7 @@ namespace GalnoTec
 			if(nodeType ==OptionControl.NodeType.Scan)
 			{
 				Cursor.Current=Cursors.WaitCursor;
-				isSuccess=setting.Up(Global.BarcodeType.Scan);
+				isSuccess=setting.Up(Global.BarcodeType.SCAN);
 				Cursor.Current=Cursors.Default;
 
 				if(isSuccess==false)
@@ -1208,7 +1201,7 @@ namespace GalnoTec
 			if(nodeType ==OptionControl.NodeType.Transmission)
 			{
 				Cursor.Current=Cursors.WaitCursor;
-				isSuccess=setting.Up(Global.BarcodeType.Transmission);
+				isSuccess=setting.Up(Global.BarcodeType.TRANSMISSION);
 				Cursor.Current=Cursors.Default;
 
 				if(isSuccess==false)
@@ -1217,12 +1210,12 @@ namespace GalnoTec
 				}
 			}
 
-			// Same nine types as the Down handler, in the same order. Every call runs regardless
+			// Same eight types as the Down handler, in the same order. Every call runs regardless
 			// of earlier failures, and each failure shows its own message box.
 			if(nodeType ==OptionControl.NodeType.String)
 			{
 				Cursor.Current=Cursors.WaitCursor;
-				isSuccess=setting.Up(Global.BarcodeType.Prefix);
+				isSuccess=setting.Up(Global.BarcodeType.STRING_PRFEIX);
 				Cursor.Current=Cursors.Default;
 
 				if(isSuccess==false)
@@ -1231,7 +1224,7 @@ namespace GalnoTec
 				}
 
 				Cursor.Current=Cursors.WaitCursor;
-				isSuccess=setting.Up(Global.BarcodeType.Suffix);
+				isSuccess=setting.Up(Global.BarcodeType.STRING_SUFFIX);
 				Cursor.Current=Cursors.Default;
 
 				if(isSuccess==false)
@@ -1240,7 +1233,7 @@ namespace GalnoTec
 				}
 
 				Cursor.Current=Cursors.WaitCursor;
-				isSuccess=setting.Up(Global.BarcodeType.Terminator);
+				isSuccess=setting.Up(Global.BarcodeType.STRING_PREAMBLE);
 				Cursor.Current=Cursors.Default;
 
 				if(isSuccess==false)
@@ -1249,7 +1242,7 @@ namespace GalnoTec
 				}
 
 				Cursor.Current=Cursors.WaitCursor;
-				isSuccess=setting.Up(Global.BarcodeType.General);
+				isSuccess=setting.Up(Global.BarcodeType.STRING_PROSTAMBLE);
 				Cursor.Current=Cursors.Default;
 
 				if(isSuccess==false)
@@ -1258,7 +1251,7 @@ namespace GalnoTec
 				}
 
 				Cursor.Current=Cursors.WaitCursor;
-				isSuccess=setting.Up(Global.BarcodeType.Specify);
+				isSuccess=setting.Up(Global.BarcodeType.STRING_INSERT1);
 				Cursor.Current=Cursors.Default;
 
 				if(isSuccess==false)
@@ -1267,7 +1260,7 @@ namespace GalnoTec
 				}
 
 				Cursor.Current=Cursors.WaitCursor;
-				isSuccess=setting.Up(Global.BarcodeType.ISO);
+				isSuccess=setting.Up(Global.BarcodeType.STRING_INSERT2);
 				Cursor.Current=Cursors.Default;
 
 				if(isSuccess==false)
@@ -1276,7 +1269,7 @@ namespace GalnoTec
 				}
 
 				Cursor.Current=Cursors.WaitCursor;
-				isSuccess=setting.Up(Global.BarcodeType.SpecifyValue);
+				isSuccess=setting.Up(Global.BarcodeType.STRING_INSERT3);
 				Cursor.Current=Cursors.Default;
 
 				if(isSuccess==false)
@@ -1285,7 +1278,7 @@ namespace GalnoTec
 				}
 
 				Cursor.Current=Cursors.WaitCursor;
-				isSuccess=setting.Up(Global.BarcodeType.InsertPosition);
+				isSuccess=setting.Up(Global.BarcodeType.STRING_INSERT4);
 				Cursor.Current=Cursors.Default;
 
 				if(isSuccess==false)
@@ -1293,14 +1286,6 @@ namespace GalnoTec
 					MessageBox.Show("Upload Fail","Message");
 				}
 
-				Cursor.Current=Cursors.WaitCursor;
-				isSuccess=setting.Up(Global.BarcodeType.CodeType);
-				Cursor.Current=Cursors.Default;
-
-				if(isSuccess==false)
-				{
-					MessageBox.Show("Upload Fail","Error");
-				}
 
 			}
 		}
@@ -1358,12 +1343,19 @@ namespace GalnoTec
 		private void PortToolStripMenuItem_Click(object sender, System.EventArgs e)
 		{
 			// Modal like About, and disposed explicitly for the same reason.
-			Communicate communicate=new Communicate();
+			ComInterface communicate=new ComInterface();
 			communicate.ShowDialog();
 			communicate.Dispose();
 		}
 
 		
+		private void usbTypeToolStripMenuItem_Click(object sender, System.EventArgs e)
+		{
+			USBType usbType = new USBType();
+			usbType.ShowDialog();
+			usbType.Dispose();
+		}
+
 		private void openToolStripMenuItem_Click(object sender, System.EventArgs e)
 		{
 			OpenFile();
@@ -1439,6 +1431,7 @@ namespace GalnoTec
 			this.aboutToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
 			this.panelToolBar = new System.Windows.Forms.Panel();
 			this.toolStripMenuItem1 = new System.Windows.Forms.ToolStripMenuItem();
+			this.usbTypeToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
 			((System.Windows.Forms.SplitContainer)(this.mSplitContainer1)).Panel1.SuspendLayout();
 			((System.Windows.Forms.SplitContainer)(this.mSplitContainer1)).Panel2.SuspendLayout();
 			this.mSplitContainer1.SuspendLayout();
@@ -1532,6 +1525,7 @@ namespace GalnoTec
 			// 
 			this.settingsToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.PortToolStripMenuItem,
+            this.usbTypeToolStripMenuItem,
             this.toolStripMenuItemReset,
             this.toolStripSeparator4,
             this.uploadToolStripMenuItem,
@@ -1605,6 +1599,12 @@ namespace GalnoTec
 			this.toolStripMenuItem1.Name = "toolStripMenuItem1";
 			resources.ApplyResources(this.toolStripMenuItem1, "toolStripMenuItem1");
 			this.toolStripMenuItem1.Click += new System.EventHandler(this.toolStripMenuItem1_Click_1);
+			// 
+			// usbTypeToolStripMenuItem
+			// 
+			this.usbTypeToolStripMenuItem.Name = "usbTypeToolStripMenuItem";
+			resources.ApplyResources(this.usbTypeToolStripMenuItem, "usbTypeToolStripMenuItem");
+			this.usbTypeToolStripMenuItem.Click += new System.EventHandler(this.usbTypeToolStripMenuItem_Click);
 			// 
 			// SCMMain
 			// 
