@@ -27,6 +27,8 @@ mcs -nologo $WARN -target:winexe -out:out/SCMMain.exe -r:out/GalnoTec.dll -r:out
 
 # The scanner SDK stand-in (README), loaded by Mono for hhpImgrSdk.dll.
 gcc -shared -fPIC -O2 -o out/libhhpImgrSdk.so stubs/hhpImgrSdk.c
+# The serial link stand-in for a pseudo-terminal port (README), preloaded when trying the test pad.
+gcc -shared -fPIC -O2 -o out/libptyserial.so stubs/ptyserial.c -ldl
 
 # Tests (README): run with xvfb-run mono out/Tests.exe
 mcs -nologo $WARN -out:out/Tests.exe -r:out/GalnoTec.dll -r:out/LanleNex.dll -r:System.Windows.Forms tests/*.cs
