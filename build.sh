@@ -30,5 +30,5 @@ gcc -shared -fPIC -O2 -o out/libhhpImgrSdk.so stubs/hhpImgrSdk.c
 # The serial link stand-in for a pseudo-terminal port (README), preloaded when trying the test pad.
 gcc -shared -fPIC -O2 -o out/libptyserial.so stubs/ptyserial.c -ldl
 
-# Tests (README): run with xvfb-run mono out/Tests.exe
-mcs -nologo $WARN -out:out/Tests.exe -r:out/GalnoTec.dll -r:out/LanleNex.dll -r:System.Windows.Forms tests/*.cs
+# Tests (README): cd out && MONO_IOMAP=all xvfb-run -a mono Tests.exe
+mcs -nologo $WARN -out:out/Tests.exe -r:out/SCMMain.exe -r:out/GalnoTec.dll -r:out/LanleNex.dll -r:System.Windows.Forms tests/*.cs

@@ -8,19 +8,6 @@ namespace EasySetExe
 	/// </summary>
 	public partial class ComposeActionListFrm : System.Windows.Forms.Form
 	{
-		private System.Windows.Forms.RadioButton radioBlockDelete;
-		private System.Windows.Forms.GroupBox groupBox2;
-		private System.Windows.Forms.RadioButton radioBeginningOfData1;
-		private System.Windows.Forms.ComboBox cmbCharacter1;
-		private System.Windows.Forms.NumericUpDown numUpDownReverse;
-		private System.Windows.Forms.ComboBox cmbCharacter2;
-		private System.Windows.Forms.CheckBox chkRelpaceAll;
-		private System.Windows.Forms.NumericUpDown numUpDown2;
-		private System.Windows.Forms.NumericUpDown numUpDownValue;
-		private System.Windows.Forms.TextBox txtReplaceData;
-		private System.Windows.Forms.GroupBox groupBox10;
-		private string strInsertCharacter2;
-		private string strInsertCharacterChar2;
 
 		/// <summary>
 		/// colValue
