@@ -25,6 +25,19 @@ mcs -nologo $WARN -target:library -out:out/GalnoTec.dll -r:out/LanleNex.dll \
 mcs -nologo $WARN -target:winexe -out:out/SCMMain.exe -r:out/GalnoTec.dll -r:out/LanleNex.dll \
   -r:System.Windows.Forms -r:System.Drawing -r:System $(resources 004_GalnoTec/src GalnoTec) 004_GalnoTec/src/*.cs
 
+# 001: EasySet, with the stand-ins of the libraries it draws and generates its codes with (README),
+# which hand the encoding on to the served ZXing.Net package.
+[ -d out/packages/zxing.net ] || dotnet restore stubs/packages.csproj --packages out/packages >/dev/null
+Z=$(ls -d out/packages/zxing.net/*/lib/net48)/zxing.dll
+cp "$Z" out/
+mcs -nologo $WARN -target:library -out:out/PresentationCore.dll -r:System.Drawing stubs/PresentationCore.cs
+mcs -nologo $WARN -target:library -out:out/BarcodeLib.dll -r:out/zxing.dll -r:System.Drawing stubs/BarcodeLib.cs
+mcs -nologo $WARN -target:library -out:out/ConfigGen.dll -r:out/zxing.dll -r:out/PresentationCore.dll -r:System.Drawing stubs/ConfigGen.cs
+mcs -nologo $WARN -target:winexe -out:out/EasySet.exe -r:out/SCMMain.exe -r:out/GalnoTec.dll -r:out/LanleNex.dll \
+  -r:out/BarcodeLib.dll -r:out/ConfigGen.dll -r:out/PresentationCore.dll -r:System.Windows.Forms -r:System.Drawing \
+  -r:System.Data -r:System $(resources 001_EasySetExe/src EasySetExe) -resource:001_EasySetExe/src/OptionTree.txt,EasySetExe.OptionTree.txt \
+  001_EasySetExe/src/*.cs
+
 # The scanner SDK stand-in (README), loaded by Mono for hhpImgrSdk.dll.
 gcc -shared -fPIC -O2 -o out/libhhpImgrSdk.so stubs/hhpImgrSdk.c
 # The serial link stand-in for a pseudo-terminal port (README), preloaded when trying the test pad.

@@ -12,13 +12,13 @@ namespace EasySetExe
 		/// <summary>
 		/// colValue
 		/// </summary>
-		public string Value { get; }
+		public string Value { get { return strCompose; } }
 
 
 		/// <summary>
 		/// colComposeChar
 		/// </summary>
-		public string ComposeChar { get; }
+		public string ComposeChar { get { return strText; } }
 
 		//操作ボタン制御メソッド
 

@@ -3,7 +3,7 @@ using System.Drawing.Printing;
 using System.Windows.Forms;
 using MSplitContainer;
 using BarcodeLib; 
-using ControlPrint;
+using PrintControl;
 
 namespace EasySetExe
 {

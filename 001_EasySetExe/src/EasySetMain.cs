@@ -10,6 +10,7 @@ using System.IO;
 using System.Drawing;
 using System.Drawing.Printing;
 using System.Drawing.Drawing2D;
+using ControlPrintLibrary;
 
 namespace EasySetExe
 {
@@ -21,7 +22,7 @@ namespace EasySetExe
         private ArrayList m_CommandList = new ArrayList();
         private GenLibrary m_CfgLibrary;
         private bool bStatus_dll;
-        Barcode m_Barcode = new Barcode();
+        BarcodeLib.Barcode m_Barcode = new BarcodeLib.Barcode();
         private static int m_nCount = 0;
         private string m_strScenarioValue;
         private bool m_bConcatenate = false;
@@ -297,7 +298,7 @@ namespace EasySetExe
 
         private void Test()
         {
-            TestFrm testFrm = new TestFrm();
+            GalnoTec.Test testFrm = new GalnoTec.Test();
             testFrm.Show();
         }
 
@@ -997,7 +998,7 @@ namespace EasySetExe
 
         private void aboutToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            About about = new About();
+            GalnoTec.About about = new GalnoTec.About();
             about.ShowDialog();
         }       
         #endregion

@@ -1,0 +1,34 @@
+// Stand-in for ConfigGen.dll, the maker's configuration-barcode generator (can't be had here):
+// only the member EasySet calls. It encodes the given command bytes as a DataMatrix code
+// (symbology 0) or a PDF417 code (symbology 1) through ZXing.Net and hands the picture back as
+// the WPF BitmapImage the callers expect. Built by build.sh into out/ConfigGen.dll.
+using System.Drawing.Imaging;
+using System.IO;
+using System.Text;
+using System.Windows.Media.Imaging;
+using ZXing;
+using ZXing.Common;
+
+namespace ControlPrintLibrary
+{
+    public class GenLibrary
+    {
+        public BitmapImage GetImageBarcode(uint nSymbology, byte[] lpCommand, uint nLength)
+        {
+            BarcodeWriter writer = new BarcodeWriter();
+            writer.Format = nSymbology == 1 ? BarcodeFormat.PDF_417 : BarcodeFormat.DATA_MATRIX;
+            writer.Options = new EncodingOptions { Margin = 1 };
+            writer.Options.Hints[EncodeHintType.CHARACTER_SET] = "ISO-8859-1";
+            // Each byte stands for one character, so the code carries the command bytes as they are.
+            string contents = Encoding.GetEncoding("ISO-8859-1").GetString(lpCommand, 0, (int)nLength);
+            MemoryStream stream = new MemoryStream();
+            writer.Write(contents).Save(stream, ImageFormat.Png);
+            stream.Position = 0;
+            BitmapImage image = new BitmapImage();
+            image.BeginInit();
+            image.StreamSource = stream;
+            image.EndInit();
+            return image;
+        }
+    }
+}
