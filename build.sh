@@ -44,4 +44,4 @@ gcc -shared -fPIC -O2 -o out/libhhpImgrSdk.so stubs/hhpImgrSdk.c
 gcc -shared -fPIC -O2 -o out/libptyserial.so stubs/ptyserial.c -ldl
 
 # Tests (README): cd out && MONO_IOMAP=all xvfb-run -a mono Tests.exe
-mcs -nologo $WARN -out:out/Tests.exe -r:out/SCMMain.exe -r:out/GalnoTec.dll -r:out/LanleNex.dll -r:System.Windows.Forms tests/*.cs
+mcs -nologo $WARN -out:out/Tests.exe -r:out/EasySet.exe -r:out/zxing.dll -r:System.Drawing -r:out/SCMMain.exe -r:out/GalnoTec.dll -r:out/LanleNex.dll -r:System.Windows.Forms tests/*.cs

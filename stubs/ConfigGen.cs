@@ -17,7 +17,10 @@ namespace ControlPrintLibrary
         {
             BarcodeWriter writer = new BarcodeWriter();
             writer.Format = nSymbology == 1 ? BarcodeFormat.PDF_417 : BarcodeFormat.DATA_MATRIX;
-            writer.Options = new EncodingOptions { Margin = 1 };
+            // A DataMatrix code is drawn 100 px wide; a PDF417 code at its smallest, as its callers zoom it.
+            writer.Options = new EncodingOptions { Margin = 2 };
+            if (nSymbology != 1)
+                writer.Options.Width = writer.Options.Height = 100;
             writer.Options.Hints[EncodeHintType.CHARACTER_SET] = "ISO-8859-1";
             // Each byte stands for one character, so the code carries the command bytes as they are.
             string contents = Encoding.GetEncoding("ISO-8859-1").GetString(lpCommand, 0, (int)nLength);
