@@ -24,7 +24,8 @@ namespace BarcodeLib
             writer.Format = BarcodeFormat.CODE_128;
             writer.Options = new EncodingOptions { Width = width, Height = height, PureBarcode = true };
             writer.Renderer = new BitmapRenderer { Foreground = foreColor, Background = backColor };
-            return writer.Write(data);
+            // A copy with 32 bits a pixel: Mono draws ZXing's 24-bit picture blank on screen.
+            return new Bitmap(writer.Write(data));
         }
     }
 }

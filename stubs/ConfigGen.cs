@@ -17,10 +17,14 @@ namespace ControlPrintLibrary
         {
             BarcodeWriter writer = new BarcodeWriter();
             writer.Format = nSymbology == 1 ? BarcodeFormat.PDF_417 : BarcodeFormat.DATA_MATRIX;
-            // A DataMatrix code is drawn 100 px wide; a PDF417 code at its smallest, as its callers zoom it.
+            // A DataMatrix code is drawn 56 px wide, to fit between the name and the command that EasySet
+            // writes 58 px apart; a PDF417 code at its smallest, as its callers zoom it.
             writer.Options = new EncodingOptions { Margin = 2 };
             if (nSymbology != 1)
-                writer.Options.Width = writer.Options.Height = 100;
+            {
+                writer.Options.Width = writer.Options.Height = 56;
+                writer.Options.Hints[EncodeHintType.DATA_MATRIX_SHAPE] = ZXing.Datamatrix.Encoder.SymbolShapeHint.FORCE_SQUARE;
+            }
             writer.Options.Hints[EncodeHintType.CHARACTER_SET] = "ISO-8859-1";
             // Each byte stands for one character, so the code carries the command bytes as they are.
             string contents = Encoding.GetEncoding("ISO-8859-1").GetString(lpCommand, 0, (int)nLength);

@@ -1,6 +1,7 @@
 // Stand-in for the few WPF imaging types that EasySet's Global and ConfigGen.dll use (WPF does
 // not run under Mono): a bitmap read from a stream, a frame of it, and a BMP encoder that writes
 // the frame out. Built by build.sh into out/PresentationCore.dll.
+// The BMP is written with 32 bits a pixel: Mono draws a 24-bit picture blank on screen.
 using System.Collections.Generic;
 using System.Drawing;
 using System.Drawing.Imaging;
@@ -41,7 +42,7 @@ namespace System.Windows.Media.Imaging
 
         public void Save(Stream stream)
         {
-            Frames[0].Image.Save(stream, ImageFormat.Bmp);
+            new Bitmap(Frames[0].Image).Save(stream, ImageFormat.Bmp);
         }
     }
 }
