@@ -49,3 +49,21 @@ static partial class Tests
         main.Hide();
     }
 }
+
+static partial class Tests
+{
+    // The compose action list dialog shows the groups of the checked action, and OK composes
+    // its command: deleting 1 character from character 1 is "05 09 00 01 00 01".
+    public static void ComposeActionList()
+    {
+        ComposeActionListFrm frm = new ComposeActionListFrm();
+        frm.Show();
+        ((NumericUpDown)Field(frm, "numUpDownValue")).Value = 10;
+        ((RadioButton)Field(frm, "radioOptionalReplace")).Checked = true;
+        Runner.Check(((Control)Field(frm, "groupBox7")).Visible && !((Control)Field(frm, "groupBox3")).Visible, "replace shows its groups");
+        ((RadioButton)Field(frm, "radioBlockDelete")).Checked = true;
+        Runner.Check(((Control)Field(frm, "groupBox3")).Visible && !((Control)Field(frm, "groupBox7")).Visible, "block delete shows its groups");
+        Call(frm, "btnOK_Click", null, EventArgs.Empty);
+        Runner.Check(frm.Value == "05 09 00 01 00 01", "composed " + frm.Value);
+    }
+}
