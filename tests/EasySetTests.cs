@@ -48,10 +48,7 @@ static partial class Tests
         Runner.Check(LastCodeOnSheet(main) == "01-53-C0-00-02-44-33-40-03", "joined code, under <CCMD>, reads " + LastCodeOnSheet(main));
         main.Hide();
     }
-}
 
-static partial class Tests
-{
     // The compose action list dialog shows the groups of the checked action, and OK composes
     // its command: deleting 1 character from character 1 is "05 09 00 01 00 01".
     public static void ComposeActionList()
