@@ -7,7 +7,7 @@
 #include <stdint.h>
 
 #define MAX_KEEP 64
-static char keys[MAX_KEEP][16], values[MAX_KEEP][64];
+static char keys[MAX_KEEP][16], values[MAX_KEEP][256];
 static int kept, portOpen, connected;
 
 static int find(const char *key)
@@ -22,7 +22,7 @@ static void keep(const char *key, const char *value, size_t len)
     int i = find(key);
     if (i < 0 && kept < MAX_KEEP) strcpy(keys[i = kept++], key);
     if (i < 0) return;
-    if (len > 63) len = 63;
+    if (len > 255) len = 255;
     memcpy(values[i], value, len);
     values[i][len] = 0;
 }
@@ -39,15 +39,16 @@ int InitialPort(int port, int baud, int databits, int parity, int stopbits) { po
 void SetModel(int model) { }
 int ClosePort(int port) { portOpen = 0; return 0; }
 
-/* "X#" and thirteen two-character fields, or "8Ax" and twelve hex pairs. The reply to a read of
- * the group is the command without its '#'. */
+/* "X#" and its two-character fields, or "8Ax" and its hex pairs, kept to the command's end. The
+ * reply to a read of the group is the command without its '#'. */
 int SendCommandSet(int port, const char *cmd, unsigned char *read)
 {
-    char key[4], reply[32];
+    char key[4], reply[256];
+    size_t len = strnlen(cmd, 255);
     if (!portOpen) return 1;
     keyOf(cmd, key);
-    if (cmd[1] == '#') { reply[0] = cmd[0]; memcpy(reply + 1, cmd + 2, 26); keep(key, reply, 27); }
-    else keep(key, cmd, 27);
+    if (cmd[1] == '#') { reply[0] = cmd[0]; memcpy(reply + 1, cmd + 2, len - 2); keep(key, reply, len - 1); }
+    else keep(key, cmd, len);
     read[0] = 0x06;
     return 0;
 }
@@ -96,7 +97,7 @@ int hhpDisconnect(void)
  * with "TAGvalue" and ACK before the '.'; an optional SYN 'M' CR prefix is skipped. */
 int hhpSendMessage(const char *msg, int len, int raw, char *reply, int lenToRead, int *retLen)
 {
-    char key[16], out[96];
+    char key[16], out[288];
     int n = 0, t;
     if (!connected) return NOTCONNECTED;
     if (len >= 3 && msg[0] == 0x16 && msg[1] == 'M' && msg[2] == '\r') { msg += 3; len -= 3; }

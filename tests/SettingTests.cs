@@ -13,17 +13,22 @@ static partial class Tests
         File.WriteAllText("Setting.ini", "Port:Com1\n");
     }
 
-    public static void DownUpResetRoundTrip()
+    // Download then Upload, as SCMMain's toolbar does: every group comes back as written, Code 39's
+    // last field (offset 27) too; a reset forgets what was written.
+    public static void DownUpLoadResetRoundTrip()
     {
         UsePort();
         SettingControl setting = new SettingControl();
+        SettingMode.m_CODE39.bTransmission = true;
         SettingMode.m_UPCA.nMaximum = 20;
         SettingMode.m_UPCA.strCodeID = "Q";
-        Runner.Check(setting.Down(Global.BarcodeType.UPCA), "down");
+        Runner.Check(setting.DownLoad(), "download");
+        SettingMode.m_CODE39.bTransmission = false;
         SettingMode.m_UPCA.nMaximum = 5;
         SettingMode.m_UPCA.strCodeID = "A";
-        Runner.Check(setting.Up(Global.BarcodeType.UPCA), "up");
-        Runner.Check(SettingMode.m_UPCA.nMaximum == 20 && SettingMode.m_UPCA.strCodeID == "Q", "read back");
+        Runner.Check(setting.UpLoad(), "upload");
+        Runner.Check(SettingMode.m_CODE39.bTransmission, "Code 39 read back");
+        Runner.Check(SettingMode.m_UPCA.nMaximum == 20 && SettingMode.m_UPCA.strCodeID == "Q", "UPC-A read back");
         Runner.Check(setting.ResetScanner(), "reset");
         SettingMode.m_UPCA.nMaximum = 7;
         setting.Up(Global.BarcodeType.UPCA);
