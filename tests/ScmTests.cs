@@ -27,14 +27,4 @@ static partial class Tests
         Runner.Check(new SettingControl().Down(Global.BarcodeType.BEEP), "download on the chosen port");
     }
 
-    // The USB type switch talks to the scanner only while connected.
-    public static void UsbTypeNeedsConnection()
-    {
-        UsePort();
-        SettingControl setting = new SettingControl(false);
-        Runner.Check(!setting.SetUSBType("XUA-45001-3"), "refused before Connect");
-        Runner.Check(setting.Connect(), "connect");
-        Runner.Check(setting.SetUSBType("XUA-45001-9"), "switch");
-        setting.Disconnect();
-    }
 }

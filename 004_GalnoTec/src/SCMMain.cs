@@ -65,7 +65,6 @@ namespace GalnoTec
 		private System.Windows.Forms.ToolStripMenuItem toolStripMenuItemReset;
 		private System.Windows.Forms.ToolStripSeparator toolStripSeparator4;
 		private System.Windows.Forms.ToolStripMenuItem toolStripMenuItem1;
-		private System.Windows.Forms.ToolStripMenuItem usbTypeToolStripMenuItem;
 		
 			
 		public SCMMain()
@@ -1349,13 +1348,6 @@ namespace GalnoTec
 		}
 
 		
-		private void usbTypeToolStripMenuItem_Click(object sender, System.EventArgs e)
-		{
-			USBType usbType = new USBType();
-			usbType.ShowDialog();
-			usbType.Dispose();
-		}
-
 		private void openToolStripMenuItem_Click(object sender, System.EventArgs e)
 		{
 			OpenFile();
@@ -1431,7 +1423,6 @@ namespace GalnoTec
 			this.aboutToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
 			this.panelToolBar = new System.Windows.Forms.Panel();
 			this.toolStripMenuItem1 = new System.Windows.Forms.ToolStripMenuItem();
-			this.usbTypeToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
 			((System.Windows.Forms.SplitContainer)(this.mSplitContainer1)).Panel1.SuspendLayout();
 			((System.Windows.Forms.SplitContainer)(this.mSplitContainer1)).Panel2.SuspendLayout();
 			this.mSplitContainer1.SuspendLayout();
@@ -1525,7 +1516,6 @@ namespace GalnoTec
 			// 
 			this.settingsToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.PortToolStripMenuItem,
-            this.usbTypeToolStripMenuItem,
             this.toolStripMenuItemReset,
             this.toolStripSeparator4,
             this.uploadToolStripMenuItem,
@@ -1599,12 +1589,6 @@ namespace GalnoTec
 			this.toolStripMenuItem1.Name = "toolStripMenuItem1";
 			resources.ApplyResources(this.toolStripMenuItem1, "toolStripMenuItem1");
 			this.toolStripMenuItem1.Click += new System.EventHandler(this.toolStripMenuItem1_Click_1);
-			// 
-			// usbTypeToolStripMenuItem
-			// 
-			this.usbTypeToolStripMenuItem.Name = "usbTypeToolStripMenuItem";
-			resources.ApplyResources(this.usbTypeToolStripMenuItem, "usbTypeToolStripMenuItem");
-			this.usbTypeToolStripMenuItem.Click += new System.EventHandler(this.usbTypeToolStripMenuItem_Click);
 			// 
 			// SCMMain
 			// 
