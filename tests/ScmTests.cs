@@ -26,5 +26,4 @@ static partial class Tests
         com.Close();
         Runner.Check(new SettingControl().Down(Global.BarcodeType.BEEP), "download on the chosen port");
     }
-
 }
