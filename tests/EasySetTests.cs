@@ -62,5 +62,14 @@ static partial class Tests
         Runner.Check(((Control)Field(frm, "groupBox3")).Visible && !((Control)Field(frm, "groupBox7")).Visible, "block delete shows its groups");
         Call(frm, "btnOK_Click", null, EventArgs.Empty);
         Runner.Check(frm.Value == "05 09 00 01 00 01", "composed " + frm.Value);
+        // Delete Ex with both ends counted from the end: each field a byte pair of its own.
+        frm = new ComposeActionListFrm();
+        frm.Show();
+        ((NumericUpDown)Field(frm, "numUpDownValue")).Value = 10;
+        ((RadioButton)Field(frm, "radioBlockDeleteEx")).Checked = true;
+        ((RadioButton)Field(frm, "radioEndOfData1")).Checked = true;
+        ((RadioButton)Field(frm, "radioEndOfData2")).Checked = true;
+        Call(frm, "btnOK_Click", null, EventArgs.Empty);
+        Runner.Check(frm.Value == "05 10 FF FE FF F5", "composed " + frm.Value);
     }
 }

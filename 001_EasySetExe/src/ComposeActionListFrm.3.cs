@@ -242,7 +242,7 @@ namespace EasySetExe
                         strCompose = strCompose + " 00 00";
                         // An end 4 characters from the end becomes 0xFFFB.
                         int intTemp = 0x0000ffff - Convert.ToInt32(cmbCharacter2.Text.Trim());
-                        strCompose = strCompose + intTemp.ToString("X4").Insert(2, " ");
+                        strCompose = strCompose + " " + intTemp.ToString("X4").Insert(2, " ");
                         strText = "Delete Ex from source cursor to " + (cmbCharacter2.Text.Trim()) + " characters from the end"; 
                     }
                 }
@@ -254,8 +254,8 @@ namespace EasySetExe
                         strCompose = strCompose + "05 10";
                         // A start 6 characters from the end becomes 0xFFF9.
                         int intTemp = 0x0000ffff - Convert.ToInt32(cmbCharacter1.Text.Trim());
-                        strCompose = strCompose + intTemp.ToString("X4").Insert(2, " ");
-                        strCompose = strCompose + Convert.ToInt32(cmbCharacter2.Text.Trim()).ToString("X4").Insert(2, " ");
+                        strCompose = strCompose + " " + intTemp.ToString("X4").Insert(2, " ");
+                        strCompose = strCompose + " " + Convert.ToInt32(cmbCharacter2.Text.Trim()).ToString("X4").Insert(2, " ");
                         strText = "Delete Ex from " + (cmbCharacter1.Text.Trim())+ " characters from the end to position " + (cmbCharacter2.Text.Trim());
                     }
                     else if (radioUseSourceCursor2.Checked == true)
@@ -263,7 +263,7 @@ namespace EasySetExe
                         // Start counted from the end, end at the source cursor.
                         strCompose = strCompose + "05 10";
                         int intTemp = 0x0000ffff - Convert.ToInt32(cmbCharacter1.Text.Trim());
-                        strCompose = strCompose + intTemp.ToString("X4").Insert(2, " ");
+                        strCompose = strCompose + " " + intTemp.ToString("X4").Insert(2, " ");
                         strCompose = strCompose + " 00 00";
                         strText = "Delete Ex from " + (cmbCharacter1.Text.Trim()) + " characters from the end to source cursor";
                     }
@@ -273,10 +273,10 @@ namespace EasySetExe
                         // distance.
                         strCompose = strCompose + "05 10";
                         int intTemp = 0x0000ffff - Convert.ToInt32(cmbCharacter1.Text.Trim());
-                        strCompose = strCompose + intTemp.ToString("X4").Insert(2, " ");
+                        strCompose = strCompose + " " + intTemp.ToString("X4").Insert(2, " ");
                         // intTemp is reused for the end once the start has been appended.
                         intTemp = 0x0000ffff - Convert.ToInt32(cmbCharacter2.Text.Trim());
-                        strCompose = strCompose + intTemp.ToString("X4").Insert(2, " ");
+                        strCompose = strCompose + " " + intTemp.ToString("X4").Insert(2, " ");
                         strText = "Delete Ex from " + (cmbCharacter1.Text.Trim()) + " characters from the end to " + (cmbCharacter2.Text.Trim() + " characters from the end"); 
                     }
                 }
@@ -308,7 +308,7 @@ namespace EasySetExe
                             strCompose = strCompose + " 00 00";
                             // A target 5 from the end becomes 0xFFFA.
                             int intTemp = 0xffff - Convert.ToInt32(cmbCharacter1.Text.Trim());
-                            strCompose = strCompose + intTemp.ToString("X4").Insert(2, " ");
+                            strCompose = strCompose + " " + intTemp.ToString("X4").Insert(2, " ");
                             strText = "Move source cursor to " + (cmbCharacter1.Text.Trim()) + " characters from the end";
                         }
                     }
@@ -330,7 +330,7 @@ namespace EasySetExe
                             // Same from-end form as for the source cursor: 0xFFFF minus the
                             // distance.
                             int intTemp = 0xffff - Convert.ToInt32(cmbCharacter1.Text.Trim());
-                            strCompose = strCompose + intTemp.ToString("X4").Insert(2, " ");
+                            strCompose = strCompose + " " + intTemp.ToString("X4").Insert(2, " ");
                             strText = "Move destination cursor to " + (cmbCharacter1.Text.Trim()) + " characters from the end"; 
                         }
                     }
