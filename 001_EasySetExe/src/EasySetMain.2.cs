@@ -28,8 +28,8 @@ namespace EasySetExe
 
                 panelView.Controls.Clear();
 
-                // Counters and lists are reset before the replay because each recursive call
-                // appends its entry again and uses m_nCount as the drawing index.
+                // Counters and lists are reset before the replay because each replayed entry
+                // is appended again and uses m_nCount as the drawing index.
                 m_nCount = 0;
                 m_CommandList.CopyTo(strCmdArr);
                 m_TextList.CopyTo(strTextArr);
@@ -40,7 +40,10 @@ namespace EasySetExe
                 {
                     // Replayed entries are drawn with symbology 0, whatever symbology they were
                     // first added with.
-                    Barcode(0, strCmdArr[j], strTextArr[j]);
+                    GenerateBarcode(0, m_nCount, strTextArr[j], strCmdArr[j]);
+                    m_nCount++;
+                    m_TextList.Add(strTextArr[j]);
+                    m_CommandList.Add(strCmdArr[j]);
                 }
                 m_bConcatenate = false;
                 m_bConcatenatePDF = false;
