@@ -216,10 +216,12 @@ namespace EasySetExe
                     streamWriter.Close();
                     fileStream.Close();
                 }
-                catch
+                catch (System.Exception ex)
                 {
                     streamWriter.Close();
                     fileStream.Close();
+
+                    MessageBox.Show("File could not be saved.\n" + ex.Message, "Warning");
                 }
             }
         }
@@ -239,6 +241,8 @@ namespace EasySetExe
             // The sheet is cleared before the file dialog opens, so cancelling the dialog still
             // leaves an empty sheet.
             panelView.Controls.Clear();
+            m_bConcatenate = false;
+            m_bConcatenatePDF = false;
             m_nCount = 0;
             m_TextList.Clear();
             m_CommandList.Clear();
@@ -326,6 +330,16 @@ namespace EasySetExe
             DialogResult result = MessageBox.Show("Reset all parameters to their default settings except for locked parameters", "Confirm", MessageBoxButtons.OKCancel, MessageBoxIcon.Question);
             if (result == DialogResult.OK)
             {
+                // A concatenated view is split back into single codes first, so the reset code
+                // lines up with the other entries.
+                if (m_bConcatenate)
+                {
+                    Concatenate();
+                }
+                else if (m_bConcatenatePDF)
+                {
+                    ConcatenatePDF();
+                }
                 // The reset code is added as an ordinary entry, and its presence then blocks both
                 // concatenate actions.
                 CreateBarcode128("Reset factory defaults", "//}");
@@ -650,9 +664,8 @@ namespace EasySetExe
                 string[] strText = new string[m_nCount];
 
                 panelView.Controls.Clear();
-                // The count is zeroed and the lists are emptied before rebuilding, because
-                // Barcode(0, ...) is expected to add each entry again. Otherwise every entry would
-                // be doubled.
+                // The count is zeroed and the lists are emptied before rebuilding, because each
+                // entry is added again. Otherwise every entry would be doubled.
                 m_nCount = 0;
 
                 // The lists are copied first because they are cleared before the loop that reads
@@ -664,7 +677,10 @@ namespace EasySetExe
 
                 for (int p = 0; p < strCommand.Length; p++)
                 {
-                    Barcode(0, strCommand[p], strText[p]);
+                    GenerateBarcode(0, m_nCount, strText[p], strCommand[p]);
+                    m_nCount++;
+                    m_TextList.Add(strText[p]);
+                    m_CommandList.Add(strCommand[p]);
                 }
                 // The flag is reset only after the rebuild, so a later press concatenates again.
                 m_bConcatenate = false;
@@ -906,7 +922,10 @@ namespace EasySetExe
 
                 for (int p = 0; p < strCommand.Length; p++)
                 {
-                    Barcode(0, strCommand[p], strText[p]);
+                    GenerateBarcode(0, m_nCount, strText[p], strCommand[p]);
+                    m_nCount++;
+                    m_TextList.Add(strText[p]);
+                    m_CommandList.Add(strCommand[p]);
                 }
                 m_bConcatenatePDF = false;
             }
