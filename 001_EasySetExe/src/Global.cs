@@ -169,7 +169,8 @@ namespace EasySetExe
                         enc.Save(stream);
                         stream.Close();
                         System.IO.Stream str = System.IO.File.OpenRead(strFilePath);
-                        pictureBox.Image = System.Drawing.Image.FromStream(str);
+                        using (System.Drawing.Image img = System.Drawing.Image.FromStream(str))
+                            pictureBox.Image = new System.Drawing.Bitmap(img);
                         str.Close();
                     }
 
@@ -259,7 +260,8 @@ namespace EasySetExe
                         enc.Save(stream);
                         stream.Close();
                         System.IO.Stream str = System.IO.File.OpenRead(strFilePath);
-                        pictureBox.Image = System.Drawing.Image.FromStream(str);
+                        using (System.Drawing.Image img = System.Drawing.Image.FromStream(str))
+                            pictureBox.Image = new System.Drawing.Bitmap(img);
                         // This multiplies the box's current size, so repeated calls compound. A
                         // zoom of 2 applied twice gives four times the size.
                         pictureBox.Width = pictureBox.Width * nZoom;
