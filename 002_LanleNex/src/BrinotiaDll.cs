@@ -789,17 +789,17 @@ namespace LanleNex
         ///</HHP_DECODE_MSG>
         public struct HHP_DECODE_MSG
         {
-            private int dwStructSize;			// Always sizeof( HHP_DECODE_MSG ).
+            public int dwStructSize;			// Always sizeof( HHP_DECODE_MSG ).
             /// <summary>
             /// A string field marshals as a pointer to a native string, not as a fixed inline
             /// buffer. The native layout must use a pointer here for offsets to match.
             /// </summary>
-            private string strMessage;			// The decoded message.
+            public string strMessage;			// The decoded message.
             private UInt16 chCodeID;			// Symbology Code ID.
             private UInt16 chSymLetter;			// Symbol Letter for this Code (usually 'Z')
             private UInt16 chSymModifier;		// Symbol Modifier ( e.g. as defined by ANSI MH10.8.3M-1997 )
         
-            private int nLength;					// Length of bytes in strMessage.
+            public int nLength;					// Length of bytes in strMessage.
         }
 
         public struct RECT
