@@ -796,8 +796,11 @@ namespace GalnoTec
             {
                 string str = e.Data.GetData(DataFormats.Text).ToString();
                 string[] strRecord = str.Split('\t');
+                int nCode;
+                if (!int.TryParse(strRecord[0], out nCode))
+                    return;
                 txtBox.Clear();
-                txtBox.AppendText(Global.ASCIIToString(Convert.ToInt32(strRecord[0])));
+                txtBox.AppendText(Global.ASCIIToString(nCode));
             }
         }
         private void txtDragEnter(DragEventArgs e)
@@ -1032,8 +1035,8 @@ namespace GalnoTec
         {
             get
             {
-                return txtPrefix1.Text.Trim() + txtPrefix2.Text.Trim() + txtPrefix3.Text.Trim() + txtPrefix4.Text.Trim() + txtPrefix5.Text.Trim() +
-                    txtPrefix6.Text.Trim() + txtPrefix7.Text.Trim() + txtPrefix8.Text.Trim() + txtPrefix9.Text.Trim() + txtPrefix10.Text.Trim();
+                return txtPrefix1.Text + txtPrefix2.Text + txtPrefix3.Text + txtPrefix4.Text + txtPrefix5.Text +
+                    txtPrefix6.Text + txtPrefix7.Text + txtPrefix8.Text + txtPrefix9.Text + txtPrefix10.Text;
             }
         }
 
