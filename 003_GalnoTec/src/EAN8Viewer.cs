@@ -137,6 +137,8 @@ namespace GalnoTec
         private void listViewData_DoubleClick(object sender, System.EventArgs e)
         {
             // The row index of the selection picks which field in m_EAN8 receives the new value.
+            if (listViewData.SelectedItems.Count == 0)
+                return;
             int nIndex = listViewData.SelectedItems[0].Index;
 
             Setting Form = null;
