@@ -48,6 +48,8 @@ namespace GalnoTec
         #region Params event
         private void listViewData_DoubleClick(object sender, EventArgs e)
         {
+            if (this.listViewData.SelectedItems.Count == 0)
+                return;
             int paramindex = this.listViewData.SelectedItems[0].Index;
             Setting frm = null;
 
