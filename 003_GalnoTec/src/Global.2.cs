@@ -662,7 +662,7 @@ namespace GalnoTec
         }
 		
 		/// <summary>
-		/// True only when every character passes Char.IsNumber. Empty text is false, and a sign or
+		/// True only when every character is an ASCII digit 0 to 9. Empty text is false, and a sign or
 		/// decimal point makes it false, so negative and fractional input is refused before
 		/// Convert.ToInt32 in the Check methods. Null throws NullReferenceException at ToCharArray.
 		/// </summary>
@@ -680,7 +680,7 @@ namespace GalnoTec
 					char[] c = str.ToCharArray();
 					foreach (char ch in c)
 					{
-						if (!Char.IsNumber(ch))
+						if (ch < '0' || ch > '9')
 						{
 							bNum = false;
 							break;
