@@ -90,10 +90,10 @@ namespace GalnoTec
             {
                 strASCII = "0";
             }
-            // Only the upper bound is checked, so "200" gives "0", "65" gives "65", and a negative
-            // number such as "-5" passes through unchanged. strOut is the input text itself, not a
+            // Both bounds are checked, so "200" gives "0", "65" gives "65", and a negative
+            // number such as "-5" also gives "0". strOut is the input text itself, not a
             // reformatted number.
-            if (Convert.ToInt32(strASCII) > 127)
+            if (Convert.ToInt32(strASCII) > 127 || Convert.ToInt32(strASCII) < 0)
                 strOut = "0";
             else
                 strOut = strASCII;
@@ -518,9 +518,8 @@ namespace GalnoTec
         public static int CheckMax(string strTemp, int nMax, int nMin, int nSrc)
         {
             // nMax is the fixed ceiling, nMin is the current minimum length, and nSrc is the
-            // current maximum, which is returned unchanged when the input is refused. nval starts
-            // at nMax, so an exception from the conversion, such as a digit string too long for an
-            // int, lands in the empty catch and returns nMax.
+            // current maximum, which is returned unchanged when the input is refused, also when
+            // the conversion throws, such as for a digit string too long for an int.
             int nval = nMax;
             try
             {
@@ -549,7 +548,10 @@ namespace GalnoTec
                 }
             }
             catch
-            { }
+            {
+                MessageBox.Show("Please input decimal int value.", "Error");
+                return nSrc;
+            }
             return nval;
         }
 
@@ -561,7 +563,7 @@ namespace GalnoTec
         {
             // This mirrors CheckMax. nMax is the current maximum length, nMin is the fixed floor,
             // and nSrc is the current minimum, kept when the input is refused. A conversion
-            // exception returns nMin, because nval starts there.
+            // exception also keeps nSrc.
             int nval = nMin;
             try
             {
@@ -589,7 +591,10 @@ namespace GalnoTec
                 }
             }
             catch
-            { }
+            {
+                MessageBox.Show("Please input decimal int value.", "Error");
+                return nSrc;
+            }
             return nval;
         }
 
@@ -598,8 +603,8 @@ namespace GalnoTec
         /// </summary>
         public static int CheckValue(string strTemp, int nMax, int nMin, int nSrc)
         {
-            // This is an inclusive range check where both bounds are fixed. Unlike CheckMax and
-            // CheckMin, a conversion exception returns 0, not a bound.
+            // This is an inclusive range check where both bounds are fixed. As in CheckMax, a
+            // conversion exception keeps nSrc.
             int nval = 0;
             try
             {
@@ -625,7 +630,10 @@ namespace GalnoTec
                 }
             }
             catch
-            { }
+            {
+                MessageBox.Show("Please input decimal int value.", "Error");
+                return nSrc;
+            }
             return nval;
         }
 
