@@ -3,7 +3,7 @@
  * strPrefix, and lets the user add a pair, delete one, or delete all. InitViewer fills the list
  * from the arrays. The Add and Delete handlers change the list first and then rebuild both arrays
  * from its rows, writing each symbology as "Add:" plus its name. Delete also appends a "Clear:"
- * entry for the removed row with an empty prefix. Delete All blanks only the first slot of each
+ * entry for the removed row with an empty prefix. Delete All blanks every slot of each
  * array.
  */
 using System;
@@ -44,7 +44,12 @@ namespace GalnoTec
             {
                 for (int i = 0; i < leng; i++)
                 {
-                    item1 = new ListViewItem(SettingMode.m_PREFIX.strBarcodeType[i]);
+                    string name = SettingMode.m_PREFIX.strBarcodeType[i];
+                    if (name != null && name.StartsWith("Clear:"))
+                        continue;
+                    if (name != null && name.StartsWith("Add:"))
+                        name = name.Substring(4);
+                    item1 = new ListViewItem(name);
                     item1.SubItems.Add(SettingMode.m_PREFIX.strPrefix[i]);
                     this.listViewData.Items.Add(item1);
                 }
@@ -75,6 +80,7 @@ namespace GalnoTec
                     this.listViewData.Items.Add(item1);
                 }
             }
+            prefixSelection.Dispose();
             // This also runs after a cancelled dialog, so the arrays are rebuilt whenever the list
             // has rows. With an empty list they are left as they were.
             int leng = this.listViewData.Items.Count;
@@ -127,8 +133,11 @@ namespace GalnoTec
         private void btnDeleteALL_Click(object sender, EventArgs e)
         {
             this.listViewData.Items.Clear();
-            SettingMode.m_PREFIX.strBarcodeType[0] = "";
-            SettingMode.m_PREFIX.strPrefix[0] = "";
+            for (int i = 0; i < SettingMode.m_PREFIX.strBarcodeType.Length; i++)
+            {
+                SettingMode.m_PREFIX.strBarcodeType[i] = "";
+                SettingMode.m_PREFIX.strPrefix[i] = "";
+            }
         }
 
         protected override void Dispose(bool disposing)
