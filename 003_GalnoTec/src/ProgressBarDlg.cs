@@ -73,6 +73,7 @@ namespace GalnoTec
             SettingControl settingControl = (SettingControl)sender;
 
             settingControl.EventUpLoad += new SettingControl.UploadHandler(settingControl_EventUpLoad);
+            this.FormClosed += delegate { settingControl.EventUpLoad -= new SettingControl.UploadHandler(settingControl_EventUpLoad); };
         }
 
         /// <summary>
