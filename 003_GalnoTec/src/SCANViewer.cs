@@ -240,6 +240,8 @@ namespace GalnoTec
 
             // The row index decides both the list name given to the dialog and, on OK, which field
             // is written.
+            if (listViewData.SelectedItems.Count == 0)
+                return;
             int the_index = listViewData.SelectedItems[0].Index;
             string cmbName;
             Setting sDlg;
