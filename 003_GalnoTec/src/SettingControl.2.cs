@@ -15,8 +15,8 @@ namespace GalnoTec
         public event UploadHandler EventUpLoad;
         
         /// <summary>
-        /// Running step count shared by Down and Up. It is kept across calls, so it must wrap at 34
-        /// rather than be reset at the start of a run.
+        /// Running step count shared by Down and Up. It is reset at the start of each full run and
+        /// wraps at 34.
         /// </summary>
         private int m_nVale = 0;
         //local setting
@@ -282,6 +282,7 @@ namespace GalnoTec
                 string strInfo = LOCALIZE.GET("Downloading");
                 // The dialog is given the step count, 34, which must equal the number of Down
                 // calls below and the wrap value of m_nVale.
+                m_nVale = 0;
                 ProgressBarDlg fDlg = new ProgressBarDlg(this, 34, strInfo);
                 fDlg.Show();
 
@@ -525,6 +526,11 @@ namespace GalnoTec
                 {
                     LanleNex.BrinotiaDll.ClosePort(nPort);
                     return false;
+                }
+                if (strCommand == "8AE?" && szRead[0] == 0x0d)
+                {
+                    Array.Copy(szRead, 1, szRead, 0, szRead.Length - 1);
+                    szRead[szRead.Length - 1] = 0;
                 }
                 UpdateSetting(szRead);
 
@@ -803,6 +809,7 @@ namespace GalnoTec
                 }
 
                 string strInfo = LOCALIZE.GET("Uploading");
+                m_nVale = 0;
                 ProgressBarDlg fDlg = new ProgressBarDlg(this, 34, strInfo);
                 fDlg.Show();
 
@@ -1152,7 +1159,7 @@ namespace GalnoTec
                 string fileName = fDlg.FileName.ToString();
                 // The file is written only after the dialog returns OK; cancelling discards
                 // nothing, because strInfo is already built.
-                System.IO.FileStream fs = new System.IO.FileStream(fileName, System.IO.FileMode.OpenOrCreate);
+                System.IO.FileStream fs = new System.IO.FileStream(fileName, System.IO.FileMode.Create);
                 System.IO.StreamWriter sw = new System.IO.StreamWriter(fs);
                 sw.WriteLine(this.settingMode.strInfo);
                 sw.Close();
