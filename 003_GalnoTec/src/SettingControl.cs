@@ -98,11 +98,12 @@ namespace GalnoTec
 
         /// <summary>
         /// Progress counter shared by DownEx and UpEx. At 34 it is reset to 0 before the increment,
-        /// so it reports values 1 to 34 and then 1 again. It is not cleared when DownLoad or UpLoad
+        /// so it reports values 1 to 34 and then 1 again. It is cleared when DownLoad or UpLoad
         /// starts. For example, a run that stopped after 10 categories leaves 10, and the next full
-        /// run reports 11 to 34 and then 1 to 10.
+        /// run still reports 1 to 34.
         /// </summary>
         private int m_nVale = 0;
+        private ProgressBarDlg m_downLoadDlg = null;
         /// <summary>
         /// settingMode is created and initialised before any viewer exists, and no viewer is handed
         /// a reference to it here. Once this returns, all 35 viewer fields are non-null.
@@ -206,7 +207,8 @@ namespace GalnoTec
         /// <summary>
         /// Writes one category to the scanner over its own connection: connect on settingMode.Port,
         /// send each '.'-terminated command, send the Retset message, then disconnect. It returns
-        /// false at the first step whose result is not RSLT_OK and skips every step after it.
+        /// false at the first step whose result is not RSLT_OK and skips every step after it,
+        /// except that a failed command send still disconnects.
         /// </summary>
         public Boolean Down(Global.BarcodeType barcodeType)
         {
@@ -264,9 +266,10 @@ namespace GalnoTec
                 // GetCommand decodes replies with the same Encoding.Default.
                 Byte[] txDataBuffer = Encoding.Default.GetBytes(strCommandline);
                 // Stops at the first failed send. Commands before it have already gone out, and
-                // neither Retset nor disconnect follows.
+                // the connection is closed without Retset.
                 if (BrinotiaDll.hhpSendMessage(txDataBuffer, txDataBuffer.Length, false, rxDataBuffer, rxDataBufferLength, ref rxDataLength) != BrinotiaDll.Result_t.RSLT_OK)
                 {
+                    BrinotiaDll.hhpDisconnect();
                     return false;
                 }
             }
@@ -282,7 +285,8 @@ namespace GalnoTec
         }
 
         /// <summary>
-        /// Uses the same sending loop as Down but has no connect, Retset or disconnect, so it must
+        /// Uses the same sending loop as Down but has no connect or Retset, and disconnects and
+        /// closes the DownLoad dialog only on a failed send, so it must
         /// run inside a connection opened by its caller, as in DownLoad. Only after every command
         /// has been sent does it advance m_nVale and raise EventUpLoad. A failed send returns false
         /// before the counter moves.
@@ -322,6 +326,8 @@ namespace GalnoTec
                 lErrCode = BrinotiaDll.hhpSendMessage(txDataBuffer, txDataBuffer.Length, false, rxDataBuffer, rxDataBufferLength, ref rxDataLength);
                 if (lErrCode != BrinotiaDll.Result_t.RSLT_OK)
                 {
+                    BrinotiaDll.hhpDisconnect();
+                    m_downLoadDlg.Close();
                     return false;
                 }
             }
@@ -357,6 +363,8 @@ namespace GalnoTec
             // therefore go from 1 to 34.
             ProgressBarDlg ProgressBar = new ProgressBarDlg(this, 34, "Downloading");
             ProgressBar.Show();
+            m_nVale = 0;
+            m_downLoadDlg = ProgressBar;
             // Each DownEx stores its category before reading BarcodeSetting, so this order is also
             // the order in which the progress counts are reported.
             if (!DownEx(Global.BarcodeType.CODE39))
@@ -971,8 +979,8 @@ namespace GalnoTec
             UpdateSetting(strCommand);
 
             EventNumber enventem = null;
-            // Same wrap rule as DownEx. The two methods share m_nVale, so a download and a later
-            // upload continue one count.
+            // Same wrap rule as DownEx. The two methods share m_nVale, which DownLoad and UpLoad
+            // each clear when they start.
             if (m_nVale >= 34)
             {
                 m_nVale = 0;
@@ -998,6 +1006,7 @@ namespace GalnoTec
             }
             // Same 34-step dialog as DownLoad, with a different caption.
             ProgressBarDlg ProgressBar = new ProgressBarDlg(this, 34, "UPloading");
+            m_nVale = 0;
             ProgressBar.Show();
             // Same order as DownLoad, so a given progress count stands for the same category in
             // both directions.
@@ -1373,6 +1382,7 @@ namespace GalnoTec
             lErrCode = BrinotiaDll.hhpSetConfigItemToDefaults(10);
             if (lErrCode != BrinotiaDll.Result_t.RSLT_OK)
             {
+                BrinotiaDll.hhpDisconnect();
                 return false;
             }
 
@@ -1406,6 +1416,7 @@ namespace GalnoTec
             lErrCode = BrinotiaDll.hhpReadConfigItem(1, 4, ref VersionInfo);
             if (lErrCode != BrinotiaDll.Result_t.RSLT_OK)
             {
+                BrinotiaDll.hhpDisconnect();
                 return false;
             }
 
