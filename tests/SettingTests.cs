@@ -22,11 +22,14 @@ static partial class Tests
         SettingMode.m_CODE39.bTransmission = true;
         SettingMode.m_UPCA.nMaximum = 20;
         SettingMode.m_UPCA.strCodeID = "Q";
+        SettingMode.m_SCAN.bMultiScan = true;
         Runner.Check(setting.DownLoad(), "download");
         SettingMode.m_CODE39.bTransmission = false;
         SettingMode.m_UPCA.nMaximum = 5;
         SettingMode.m_UPCA.strCodeID = "A";
+        SettingMode.m_SCAN.bMultiScan = false;
         Runner.Check(setting.UpLoad(), "upload");
+        Runner.Check(SettingMode.m_SCAN.bMultiScan, "multi-scan read back");
         Runner.Check(SettingMode.m_CODE39.bTransmission, "Code 39 read back");
         Runner.Check(SettingMode.m_UPCA.nMaximum == 20 && SettingMode.m_UPCA.strCodeID == "Q", "UPC-A read back");
         Runner.Check(setting.ResetScanner(), "reset");

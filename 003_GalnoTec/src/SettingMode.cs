@@ -911,9 +911,9 @@ namespace GalnoTec
                 m_SCAN.nStandby = Global.StringToInt(m_BarcodeSetting, 3);
                 m_SCAN.nDelay = Global.StringToInt(m_BarcodeSetting, 5);
                 m_SCAN.nConfim = Global.StringToInt(m_BarcodeSetting, 7);
-                // The multi-scan flag is not taken from the reply; it is always reset to false
-                // here, although ModifySetting does send it at offset 9.
-                m_SCAN.bMultiScan = false;
+                // The multi-scan flag is taken from the reply at offset 9, where ModifySetting
+                // sends it.
+                m_SCAN.bMultiScan = Global.StringToBool(m_BarcodeSetting, 9);
                 m_SCAN.nMin = Global.StringToInt(m_BarcodeSetting, 11);
                 m_SCAN.nMax = Global.StringToInt(m_BarcodeSetting, 13);
                 m_SCAN.bInvert = Global.StringToBool(m_BarcodeSetting, 15);
@@ -1735,8 +1735,7 @@ namespace GalnoTec
                 strTemp = strTemp + Global.IntToString(m_SCAN.nStandby);
                 strTemp = strTemp + Global.IntToString(m_SCAN.nDelay);
                 strTemp = strTemp + Global.IntToString(m_SCAN.nConfim);
-                // The multi-scan flag is sent here but UpdateSetting never reads it back, so it
-                // stays whatever was set last.
+                // The multi-scan flag is sent here, and UpdateSetting reads it back at offset 9.
                 strTemp = strTemp + Global.BoolToString(m_SCAN.bMultiScan);
                 strTemp = strTemp + Global.IntToString(m_SCAN.nMin);
                 strTemp = strTemp + Global.IntToString(m_SCAN.nMax);
