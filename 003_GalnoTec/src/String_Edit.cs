@@ -190,7 +190,7 @@ namespace GalnoTec
 
         /// <summary>
         /// Only the text before the first tab is used, and it must parse as an integer. For
-        /// example, "65\tA" passes 65. Anything else makes Convert.ToInt32 throw FormatException.
+        /// example, "65\tA" passes 65. Anything else is ignored and the box is left as it is.
         /// </summary>
         private void txtDragDrop(DragEventArgs e, TextBox txtBox)
         {
@@ -200,10 +200,13 @@ namespace GalnoTec
             {
                 sFullString = e.Data.GetData(DataFormats.Text).ToString();
                 sTextToDrag = sFullString.Split('\t');
+                int iCode;
+                if (!int.TryParse(sTextToDrag[0], out iCode))
+                    return;
                 // Clear followed by AppendText replaces the box content rather than adding to it.
                 // Both calls raise TextChanged.
                 txtBox.Clear();
-                txtBox.AppendText(Global.ASCIIToString(Convert.ToInt32(sTextToDrag[0])));
+                txtBox.AppendText(Global.ASCIIToString(iCode));
             }
         }
 
