@@ -4,7 +4,7 @@
  * Add takes a pair from a SuffixSymbologySelectionFrm dialog, appends it as a row and rewrites
  * both arrays from every row, prefixing each type with "Add:". Delete removes the selected row,
  * rewrites the arrays the same way and appends one "Clear:" entry for the removed type. Delete All
- * empties the list and blanks slot 0 of both arrays.
+ * empties the list and blanks every slot of both arrays.
  */
 using System;
 using System.Collections.Generic;
@@ -144,7 +144,10 @@ namespace GalnoTec
             {
                 for (int i = 0; i < nNum; i++)
                 {
-                    lvItem = new ListViewItem(SettingMode.m_SUFFIX.strBarcodeType[i]);
+                    string strType = SettingMode.m_SUFFIX.strBarcodeType[i];
+                    if (strType != null && strType.StartsWith("Clear:", StringComparison.Ordinal)) continue;
+                    if (strType != null && strType.StartsWith("Add:", StringComparison.Ordinal)) strType = strType.Substring(4);
+                    lvItem = new ListViewItem(strType);
                     lvItem.SubItems.Add(SettingMode.m_SUFFIX.strSuffix[i]);
                     this.listViewData.Items.Add(lvItem);
                 }
@@ -176,6 +179,7 @@ namespace GalnoTec
                     this.listViewData.Items.Add(lvItem);
                 }
             }
+            dlg.Dispose();
 
             // The arrays are rebuilt from all rows whenever the dialog closes, accepted or not.
             // With an empty list they are left as they were.
@@ -243,9 +247,12 @@ namespace GalnoTec
         private void btnDeleteALL_Click(object sender, System.EventArgs e)
         {
             this.listViewData.Items.Clear();
-            // Only slot 0 of each array is blanked; the array lengths stay as they were.
-            SettingMode.m_SUFFIX.strBarcodeType[0] = "";
-            SettingMode.m_SUFFIX.strSuffix[0] = "";
+            // Every slot of each array is blanked; the array lengths stay as they were.
+            for (int i = 0; i < SettingMode.m_SUFFIX.strBarcodeType.Length; i++)
+            {
+                SettingMode.m_SUFFIX.strBarcodeType[i] = "";
+                SettingMode.m_SUFFIX.strSuffix[i] = "";
+            }
         }
     }
 }
