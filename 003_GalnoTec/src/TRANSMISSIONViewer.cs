@@ -107,8 +107,8 @@ namespace GalnoTec
             strName = LOCALIZE.GET("nInsert4");
             Global.InsertItem(listViewData, 5, strName, SettingMode.m_TRANSMISSION.nInsert4);
             strName = LOCALIZE.GET("nCodeIDPosition");
-            // Only codes 0 and 1 produce row 6. The double-click handler expects the position row
-            // at index 6, so any other stored code leaves that slot without the row it expects.
+            // Codes 0 and 1 show their text in row 6 and any other code shows its number. The
+            // double-click handler expects the position row at index 6, so every code produces it.
             if (SettingMode.m_TRANSMISSION.nCodeIDPosition == 0)
             {
                 strValue = LOCALIZE.GET("Beforecodedata");
@@ -119,9 +119,14 @@ namespace GalnoTec
                 strValue = LOCALIZE.GET("Aftercodedata");
                 Global.InsertItem(listViewData, 6, strName, strValue);
             }
+            else
+            {
+                strValue = SettingMode.m_TRANSMISSION.nCodeIDPosition.ToString();
+                Global.InsertItem(listViewData, 6, strName, strValue);
+            }
             strName = LOCALIZE.GET("nCodeIDTransmission");
-            // Only codes 0, 1 and 2 produce row 7. The same index-alignment rule applies as for
-            // row 6.
+            // Codes 0, 1 and 2 show their text in row 7 and any other code shows its number. The
+            // same index-alignment rule applies as for row 6.
             if (SettingMode.m_TRANSMISSION.nCodeIDTransmission == 0)
             {
                 strValue = LOCALIZE.GET("Disable");
@@ -137,12 +142,17 @@ namespace GalnoTec
                 strValue = LOCALIZE.GET("AIMID");
                 Global.InsertItem(listViewData, 7, strName, strValue);
             }
+            else
+            {
+                strValue = SettingMode.m_TRANSMISSION.nCodeIDTransmission.ToString();
+                Global.InsertItem(listViewData, 7, strName, strValue);
+            }
             strName = LOCALIZE.GET("bCodeLengthTran");
             Global.InsertItem(listViewData, 8, strName, SettingMode.m_TRANSMISSION.bCodeLengthTran);
             strName = LOCALIZE.GET("bCodeNameTran");
             Global.InsertItem(listViewData, 9, strName, SettingMode.m_TRANSMISSION.bCodeNameTran);
             strName = LOCALIZE.GET("nConversion");
-            // Only codes 0, 1 and 2 produce row 10, the last row.
+            // Codes 0, 1 and 2 show their text in row 10, the last row, and any other code shows its number.
             if (SettingMode.m_TRANSMISSION.nConversion == 0)
             {
                 strValue = LOCALIZE.GET("Disable");
@@ -156,6 +166,11 @@ namespace GalnoTec
             else if (SettingMode.m_TRANSMISSION.nConversion == 2)
             {
                 strValue = LOCALIZE.GET("Lowercase");
+                Global.InsertItem(listViewData, 10, strName, strValue);
+            }
+            else
+            {
+                strValue = SettingMode.m_TRANSMISSION.nConversion.ToString();
                 Global.InsertItem(listViewData, 10, strName, strValue);
             }
 
