@@ -88,6 +88,10 @@ namespace GalnoTec
 				// "Com7" splits on 'm' into "Co" and "7". The line written is "Port:Com7", which
 				// Load, SettingControl and the test pad read back.
 				string[] tempString = tempComPort.Split('m');
+				if (tempString.Length < 2)
+				{
+					return;
+				}
 				if (tempString[1] == "Auto")
 				{
 					settingMode.Port = 255;
@@ -98,7 +102,12 @@ namespace GalnoTec
 				}
 				else
 				{
-					settingMode.Port = Convert.ToInt32(tempString[1]);
+					int parsedPort;
+					if (!int.TryParse(tempString[1], out parsedPort))
+					{
+						return;
+					}
+					settingMode.Port = parsedPort;
 					settingMode.Port = settingMode.Port - 1;
 				}
 				FileStream rwIni = new FileStream(strFileName, FileMode.Create);
