@@ -127,8 +127,7 @@ namespace GalnoTec
 
                 MessageBox.Show("Please set comport parameters.","Error");
 
-                this.Close();
-                this.Dispose();
+                this.BeginInvoke(new MethodInvoker(this.Close));
 
                 return false;
             }
