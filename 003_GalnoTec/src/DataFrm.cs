@@ -102,12 +102,15 @@ namespace GalnoTec
             {
                 string IsEntryString = e.Data.GetData(DataFormats.Text).ToString();
                 // Only the first field, the decimal code, is used. "65\t41\tA" gives 65, and the
-                // hex and character fields are ignored.
+                // hex and character fields are ignored. Text that is no number is not dropped.
                 string[] IsArraySep = IsEntryString.Split('\t');
+                int nCode;
+                if (!int.TryParse(IsArraySep[0], out nCode))
+                    return;
                 // Clearing first leaves only the dropped character. MaxLength limits typing, not
                 // AppendText.
                 txtBox.Clear();
-                txtBox.AppendText(Global.ASCIIToString(Convert.ToInt32(IsArraySep[0])));
+                txtBox.AppendText(Global.ASCIIToString(nCode));
             }
 
         }
