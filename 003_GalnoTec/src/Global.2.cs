@@ -494,7 +494,7 @@ namespace GalnoTec
         /// <summary>
         /// Normalises a decimal ASCII code held as text. Text that does not parse as an int,
         /// including values past the Int32 range, becomes "0", and so does a parsed value above
-        /// 127. Any other input is returned as typed, e.g. "65" stays "65".
+        /// 127 or below 0. Any other input is returned as typed, e.g. "65" stays "65".
         /// </summary>
         public static void CheckASCII(string strASCII, out string strOut)
         {
@@ -507,7 +507,7 @@ namespace GalnoTec
                 strASCII = Convert.ToString(0);
             }
 
-            if (Convert.ToInt32(strASCII) > 127)
+            if (Convert.ToInt32(strASCII) > 127 || Convert.ToInt32(strASCII) < 0)
             {
                 strOut ="0";
                 return;
