@@ -140,7 +140,7 @@ namespace GalnoTec
             this.AutoScaleMode = AutoScaleMode.Font;
             this.BackColor = SystemColors.Window;
             this.Controls.Add(this.listViewData);
-            this.Name = "CODE93Viewer";
+            this.Name = "CODABLOCKAViewer";
             this.Size = new Size(1288, 334);
             this.ResumeLayout(false);
 

@@ -146,7 +146,7 @@ namespace GalnoTec
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.BackColor = System.Drawing.SystemColors.Window;
             this.Controls.Add(this.listViewData);
-            this.Name = "CODE39Viewer";
+            this.Name = "INTERLEAVED2OF5Viewer";
             this.Size = new System.Drawing.Size(1288, 334);
             this.ResumeLayout(false);
 
