@@ -136,6 +136,8 @@ namespace GalnoTec
         private void listViewData_DoubleClick(object sender, EventArgs e)
         {
             // The row index picks the setting, so it must match the insert order in InitViewer.
+            if (listViewData.SelectedItems.Count == 0)
+                return;
             int iCount = listViewData.SelectedItems[0].Index;
             Setting s = null;
             string strType;

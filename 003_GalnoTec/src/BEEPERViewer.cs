@@ -181,6 +181,8 @@ namespace GalnoTec
 
         private void listViewData_DoubleClick(object sender, EventArgs e)
         {
+            if (listViewData.SelectedItems.Count == 0)
+                return;
             Int32 idx = listViewData.SelectedItems[0].Index;
             Setting dlgSetting = null;
             String strMode = null;

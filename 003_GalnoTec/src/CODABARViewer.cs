@@ -97,6 +97,8 @@ namespace GalnoTec
         }
         private void listViewData_DoubleClick(object sender, EventArgs e)
         {
+            if (this.listViewData.SelectedItems.Count == 0)
+                return;
             int index = this.listViewData.SelectedItems[0].Index;
             Setting setting = null;
             // Rows 0 and 1 are on/off flags and share the "cmbValue" editor. Rows 4 and 5 request

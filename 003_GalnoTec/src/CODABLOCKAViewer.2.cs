@@ -50,6 +50,8 @@ namespace GalnoTec
         }
         private void listViewData_DoubleClick(object sender, EventArgs e)
         {
+            if (listViewData.SelectedItems.Count == 0)
+                return;
             int nIndex = listViewData.SelectedItems[0].Index;
 
             Setting form = null;

@@ -49,6 +49,8 @@ namespace GalnoTec
         {
             // Requires a selected row when the double-click arrives. The dialog's label and value
             // text are read from FocusedItem.
+            if (this.listViewData.SelectedItems.Count == 0)
+                return;
             int index = this.listViewData.SelectedItems[0].Index;
             Setting setting = null;
             if (index == 0)

@@ -86,6 +86,8 @@ namespace GalnoTec
 
         private void listViewData_DoubleClick(object sender, EventArgs e)
         {
+            if (listViewData.SelectedItems.Count == 0)
+                return;
             int nItem = listViewData.SelectedItems[0].Index;
 
             Setting dlg = null;

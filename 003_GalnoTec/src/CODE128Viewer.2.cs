@@ -95,6 +95,8 @@ namespace GalnoTec
         {
             // Assumes a row is selected, which is true after double-clicking a row. The texts
             // below come from FocusedItem, so the focused row is taken to be the selected one.
+            if (listViewData.SelectedItems.Count == 0)
+                return;
             int nIndex = listViewData.SelectedItems[0].Index;
             Setting settingDataDlg = null;
 

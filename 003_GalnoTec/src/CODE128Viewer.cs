@@ -112,6 +112,8 @@ namespace GalnoTec
 
         private void listViewData_DoubleClick(object sender, System.EventArgs e)
         {
+            if (this.listViewData.SelectedItems.Count == 0)
+                return;
             int index = this.listViewData.SelectedItems[0].Index; // Index of the item selected
             Setting frmSetting = null;
             // Rows 0 and 1 are flags and open in "cmbValue" mode. Rows 2 and 3 are lengths and

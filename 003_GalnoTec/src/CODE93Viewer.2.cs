@@ -66,6 +66,8 @@ namespace GalnoTec
 
         private void listViewData_DoubleClick(object sender, EventArgs e)
         {
+            if (listViewData.SelectedItems.Count == 0)
+                return;
             Int16 nIndex = (Int16)listViewData.SelectedItems[0].Index;
             Setting tempSetting = null;
             string cmbName;

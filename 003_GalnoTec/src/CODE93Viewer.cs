@@ -109,6 +109,8 @@ namespace GalnoTec
 
         private void listViewData_DoubleClick(object sender, System.EventArgs e)
         {
+            if (this.listViewData.SelectedItems.Count == 0)
+                return;
             int index = this.listViewData.SelectedItems[0].Index; // Index of the item selected
             Setting frmSetting = null;
             // Only row 0, the flag, opens in "cmbValue" mode. The length rows open with an empty

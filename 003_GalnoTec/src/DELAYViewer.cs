@@ -76,6 +76,8 @@ namespace GalnoTec
  
 			// Index of the clicked row, 0 to 3, which picks the field to update after the dialog
 			// closes.
+			if (this.listViewData.SelectedItems.Count == 0)
+				return;
 			nIndex = this.listViewData.SelectedItems[0].Index;
 
             Setting dlg = null;

@@ -45,6 +45,8 @@ namespace GalnoTec
 		private void listViewData_DoubleClick(object sender, System.EventArgs e)
 		{
             // The row index selects the field to write. InitViewer inserts rows 0 to 2.
+            if (listViewData.SelectedItems.Count == 0)
+                return;
             int numItem = listViewData.SelectedItems[0].Index;
             Setting mySetting = null;
             string strValue;

@@ -122,6 +122,8 @@ namespace GalnoTec
 
         private void listViewData_DoubleClick(object sender, System.EventArgs e)
         {
+            if (listViewData.SelectedItems.Count == 0)
+                return;
             int nSelIndex = listViewData.SelectedItems[0].Index;
             Setting dlg = null;
             string strComboExpression;

@@ -186,6 +186,8 @@ namespace GalnoTec
 		{
 			// The index decides both the dialog mode and which field is written back, so it must
 			// match the row order set in InitViewer.
+			if (this.listViewData.SelectedItems.Count == 0)
+				return;
 			int index = this.listViewData.SelectedItems[0].Index;
 			Setting Child = null;
 			string condition;

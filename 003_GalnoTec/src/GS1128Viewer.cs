@@ -128,6 +128,8 @@ namespace GalnoTec
 		{
 			int nIndex = 0;
  
+			if (this.listViewData.SelectedItems.Count == 0)
+				return;
 			nIndex = this.listViewData.SelectedItems[0].Index;
 
             Setting dlg = null;

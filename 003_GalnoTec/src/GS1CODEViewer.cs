@@ -121,6 +121,8 @@ namespace GalnoTec
         {
             // The selected row's position decides which field is written. The dialog gets the
             // focused row's label and its current Data text.
+            if (this.listViewData.SelectedItems.Count == 0)
+                return;
             int index = this.listViewData.SelectedItems[0].Index; // Index of the item selected
             Setting frmSetting = null;
             // Rows 0–2 are on/off flags and get the "cmbValue" mode. The two length rows get an

@@ -89,6 +89,8 @@ namespace GalnoTec
 
         private void listViewData_DoubleClick(object sender, EventArgs e)
         {
+            if (this.listViewData.SelectedItems.Count == 0)
+                return;
             int index = this.listViewData.SelectedItems[0].Index;
             ListViewItem item = this.listViewData.FocusedItem;
             Setting dialog;

@@ -63,6 +63,8 @@ namespace GalnoTec
         }
         private void listViewData_DoubleClick_1(object sender, EventArgs e)
         {
+            if (listViewData.SelectedItems.Count == 0)
+                return;
             int nSelectNo = listViewData.SelectedItems[0].Index;
             Setting dlg = null;
 

@@ -86,6 +86,8 @@ namespace GalnoTec
 		{
 			// Row positions here must match InitViewer: 0 to 2 are on/off, 3 and 4 are length
 			// limits, 5 and 6 are truncation, 7 is the code ID and 8 is the insert group.
+			if (this.listViewData.SelectedItems.Count == 0)
+				return;
 			int index = this.listViewData.SelectedItems[0].Index;
 			Setting Child = null;
 			string condition;

@@ -125,6 +125,8 @@ namespace GalnoTec
 
         private void listViewData_DoubleClick(object sender, System.EventArgs e)
         {
+            if (listViewData.SelectedItems.Count == 0)
+                return;
             int nIndex = listViewData.SelectedItems[0].Index;
 
             Setting Form = null;

@@ -49,6 +49,8 @@ namespace GalnoTec
         {
             // Needs a selected row when the double-click fires. The label and value text handed to
             // the dialog come from FocusedItem.
+            if (this.listViewData.SelectedItems.Count == 0)
+                return;
             int index = this.listViewData.SelectedItems[0].Index;
             Setting setting = null;
             if (index == 0)

@@ -97,6 +97,8 @@ namespace GalnoTec
         /// </summary>
         private void listViewData_DoubleClick(object sender, EventArgs e)
         {
+            if (listViewData.SelectedItems.Count == 0)
+                return;
             int index = listViewData.SelectedItems[0].Index;
             Setting setting = null;
             string func;

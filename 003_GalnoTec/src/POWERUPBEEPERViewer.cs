@@ -47,6 +47,8 @@ namespace GalnoTec
 
         private void listViewData_DoubleClick(object sender, System.EventArgs e)
         {
+            if (this.listViewData.SelectedItems.Count == 0)
+                return;
             int index = this.listViewData.SelectedItems[0].Index; // Index of the item selected
             Setting frmSetting = null;
             // InitViewer adds only one row, so the handler only reaches this point with index 0,

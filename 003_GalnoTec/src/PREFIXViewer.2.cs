@@ -46,6 +46,8 @@ namespace GalnoTec
         #region Params event
         private void listViewData_DoubleClick(object sender, EventArgs e)
         {
+            if (this.listViewData.SelectedItems.Count == 0)
+                return;
             int paramindex = this.listViewData.SelectedItems[0].Index;
            
             // The dialog starts from the character shown in the Data column.

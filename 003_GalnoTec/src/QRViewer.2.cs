@@ -140,7 +140,8 @@ namespace GalnoTec
         /// </summary>
         private void listViewData_DoubleClick(object sender, System.EventArgs e)
         {
-            // A row must be selected; with none selected, SelectedItems[0] throws.
+            if (listViewData.SelectedItems.Count == 0)
+                return;
             int nIndex = listViewData.SelectedItems[0].Index;
             Setting setting = null;
             string strCmbType = "";

@@ -80,6 +80,8 @@ namespace GalnoTec
 		{
 			// The index must agree with the row order in InitViewer, since it selects the field
 			// that gets written.
+			if (this.listViewData.SelectedItems.Count == 0)
+				return;
 			int index = this.listViewData.SelectedItems[0].Index;
 			Setting Child = null;
 			string condition;

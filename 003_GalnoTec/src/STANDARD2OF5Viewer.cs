@@ -57,6 +57,8 @@ namespace GalnoTec
         {
             // This index is the row's insertion position in InitViewer, so both switches depend on
             // rows 0 to 6 keeping that order.
+            if (this.listViewData.SelectedItems.Count == 0)
+                return;
             int nSelIdx = this.listViewData.SelectedItems[0].Index;
             Setting st = null;
             string strReadType;

@@ -72,6 +72,8 @@ namespace GalnoTec
         /// </summary>
         private void listViewData_DoubleClick(object sender, EventArgs e)
         {
+            if (listViewData.SelectedItems.Count == 0)
+                return;
             Int16 nIndex = (Int16)listViewData.SelectedItems[0].Index;
 
             String_Edit td = new String_Edit(listViewData.FocusedItem.SubItems[1].Text);

@@ -46,6 +46,8 @@ namespace GalnoTec
 
         private void listViewData_DoubleClick(object sender, System.EventArgs e)
         {
+            if (listViewData.SelectedItems.Count == 0)
+                return;
             int nItem = listViewData.SelectedItems[0].Index;
 
             // The dialog is seeded with that displayed text, but its Value is stored into Suffix1

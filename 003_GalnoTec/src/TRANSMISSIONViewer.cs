@@ -188,6 +188,8 @@ namespace GalnoTec
         {
             // The row index alone decides which field is edited. The row's text is used only to
             // fill the dialog.
+            if (listViewData.SelectedItems.Count == 0)
+                return;
             int nSelectNo = listViewData.SelectedItems[0].Index;
             Setting dlg = null;
 

@@ -67,6 +67,8 @@ namespace GalnoTec
 
 		private void listViewData_DoubleClick(object sender, System.EventArgs e)
 		{
+            if (listViewData.SelectedItems.Count == 0)
+                return;
             int numItem = listViewData.SelectedItems[0].Index;
             Setting mySetting = null;
             string strValue;

@@ -41,6 +41,8 @@ namespace GalnoTec
         {
             // Only row 0 exists. It is an on/off value, so the dialog is opened with the
             // "cmbValue" editor type.
+            if (this.listViewData.SelectedItems.Count == 0)
+                return;
             int index = this.listViewData.SelectedItems[0].Index;
             Setting setting = null;
             if (index == 0)

@@ -117,6 +117,8 @@ namespace GalnoTec
         }
         private void listViewData_DoubleClick(object sender, System.EventArgs e)
         {
+            if (listViewData.SelectedItems.Count == 0)
+                return;
             int nSelectNo = listViewData.SelectedItems[0].Index;
             Setting dlg = null;
 

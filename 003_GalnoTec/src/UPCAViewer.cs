@@ -161,6 +161,8 @@ namespace GalnoTec
  
 			// Row index 0 to 7, which decides both which dialog type is built and which field
 			// receives the result.
+			if (this.listViewData.SelectedItems.Count == 0)
+				return;
 			nIndex = this.listViewData.SelectedItems[0].Index;
 
             Setting dlg = null;

@@ -182,6 +182,8 @@ namespace GalnoTec
 		{
 			// The index picks both the dialog mode and the field written back, so it must match
 			// the order in InitViewer.
+			if (this.listViewData.SelectedItems.Count == 0)
+				return;
 			int index = this.listViewData.SelectedItems[0].Index;
 			Setting Child = null;
 			string condition;

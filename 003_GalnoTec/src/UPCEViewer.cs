@@ -148,6 +148,8 @@ namespace GalnoTec
         {
             // The selected row's position, 0 to 8, is the only thing that decides which field gets
             // written.
+            if (listViewData.SelectedItems.Count == 0)
+                return;
             int nIndex = listViewData.SelectedItems[0].Index;
 
             Setting Form = null;

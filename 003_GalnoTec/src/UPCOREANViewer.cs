@@ -190,6 +190,8 @@ namespace GalnoTec
 
         private void listViewData_DoubleClick(object sender, System.EventArgs e)
         {
+            if (listViewData.SelectedItems.Count == 0)
+                return;
             int nItem = listViewData.SelectedItems[0].Index;
             Setting DataForm = null;
             string strCase = "";
