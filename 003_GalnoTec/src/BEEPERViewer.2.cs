@@ -87,9 +87,9 @@ namespace GalnoTec
             this.listViewData.Items.Clear();
             this.strName = "·Volume";
 
-            // Only codes 0, 1 and 2 add a row. The double-click handler assumes row 0 is Volume,
-            // row 1 is Tone and row 2 is the beep setting, so the insert indices must stay in this
-            // order.
+            // Codes 0, 1 and 2 show their text and any other code its number. The double-click
+            // handler assumes row 0 is Volume, row 1 is Tone and row 2 is the beep setting, so the
+            // insert indices must stay in this order.
             if (SettingMode.m_BEEPER.nVolume == 0)
             {
                 this.strValue = "High";
@@ -103,6 +103,11 @@ namespace GalnoTec
             else if (SettingMode.m_BEEPER.nVolume == 2)
             {
                 this.strValue = "Low";
+                Global.InsertItem(listViewData, 0, strName, strValue);
+            }
+            else
+            {
+                this.strValue = SettingMode.m_BEEPER.nVolume.ToString();
                 Global.InsertItem(listViewData, 0, strName, strValue);
             }
 
@@ -120,6 +125,11 @@ namespace GalnoTec
             else if (SettingMode.m_BEEPER.nTone == 2)
             {
                 this.strValue = "Low Frequency";
+                Global.InsertItem(listViewData, 1, strName, strValue);
+            }
+            else
+            {
+                this.strValue = SettingMode.m_BEEPER.nTone.ToString();
                 Global.InsertItem(listViewData, 1, strName, strValue);
             }
 

@@ -95,7 +95,7 @@ namespace GalnoTec
             Global.InsertItem(this.listViewData, 8, this.strName, SettingMode.m_EAN13.nInsertGroup);
 
             this.strName = LOCALIZE.GET("nSupplementDigits");
-            // A stored value outside 0 to 4 matches no case, so no row is inserted at position 9.
+            // A stored value outside 0 to 4 shows its number at position 9.
             switch (SettingMode.m_EAN13.nSupplementDigits)
             {
                 case 0:
@@ -116,6 +116,10 @@ namespace GalnoTec
                     break;
                 case 4:
                     this.strValue = LOCALIZE.GET("AutoDetection");
+                    Global.InsertItem(this.listViewData, 9, this.strName, this.strValue);
+                    break;
+                default:
+                    this.strValue = SettingMode.m_EAN13.nSupplementDigits.ToString();
                     Global.InsertItem(this.listViewData, 9, this.strName, this.strValue);
                     break;
             }

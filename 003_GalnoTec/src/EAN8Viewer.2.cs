@@ -135,8 +135,8 @@ namespace GalnoTec
 			Global.InsertItem(this.listViewData, 8, strName, SettingMode.m_EAN8.nInsertGroup);
 			//nSupplementDigits
 			strName = LOCALIZE.GET("nSupplementDigits");
-			// Stored codes 0 to 4 map to localized names. Any other value adds no row at position
-			// 9.
+			// Stored codes 0 to 4 map to localized names. Any other value shows its number at
+			// position 9.
 			if (SettingMode.m_EAN8.nSupplementDigits == 0)
 			{
 				strValue = LOCALIZE.GET("None");
@@ -160,6 +160,11 @@ namespace GalnoTec
 			else if (SettingMode.m_EAN8.nSupplementDigits == 4)
 			{
 				strValue = LOCALIZE.GET("AutoDetection");
+				Global.InsertItem(this.listViewData, 9, strName, strValue);
+			}
+			else
+			{
+				strValue = SettingMode.m_EAN8.nSupplementDigits.ToString();
 				Global.InsertItem(this.listViewData, 9, strName, strValue);
 			}
 			//bTruncateLeadingZero

@@ -31,7 +31,7 @@ namespace GalnoTec
 
             strName = "·Trigger Mode";
             // Codes 0, 2, 4, 7 and 8 show as Level, Pulse, Continuous, Blinking and Host. Any
-            // other code adds no row and leaves the list empty.
+            // other code shows its number.
             if (SettingMode.m_TRIGGER.nMode == 0)
             {
                 strValue = "Level";
@@ -55,6 +55,11 @@ namespace GalnoTec
             else if (SettingMode.m_TRIGGER.nMode == 8)
             {
                 strValue = "Host";
+                Global.InsertItem(listViewData, 0, strName, strValue);
+            }
+            else
+            {
+                strValue = SettingMode.m_TRIGGER.nMode.ToString();
                 Global.InsertItem(listViewData, 0, strName, strValue);
             }
         }

@@ -94,7 +94,7 @@ namespace GalnoTec
             Global.InsertItem(this.listViewData, 8, this.strName, SettingMode.m_UPCA.nInsertGroup);
 
             this.strName = LOCALIZE.GET("nSupplementDigits");
-            // Only 0 to 4 have a label; any other value adds no row at position 9.
+            // Only 0 to 4 have a label; any other value shows its number at position 9.
             switch (SettingMode.m_UPCA.nSupplementDigits)
             {
                 case 0:
@@ -115,6 +115,10 @@ namespace GalnoTec
                     break;
                 case 4:
                     this.strValue = LOCALIZE.GET("AutoDetection");
+                    Global.InsertItem(this.listViewData, 9, this.strName, this.strValue);
+                    break;
+                default:
+                    this.strValue = SettingMode.m_UPCA.nSupplementDigits.ToString();
                     Global.InsertItem(this.listViewData, 9, this.strName, this.strValue);
                     break;
             }

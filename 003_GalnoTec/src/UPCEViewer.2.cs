@@ -129,8 +129,8 @@ namespace GalnoTec
 			Global.InsertItem(this.listViewData, 6, strName, SettingMode.m_UPCE.nInsertGroup);
 			//nSupplementDigits
 			strName = LOCALIZE.GET("nSupplementDigits");
-			// Codes 0 to 4 map to localized names. Any other stored value adds no row at position
-			// 7.
+			// Codes 0 to 4 map to localized names. Any other stored value shows its number at
+			// position 7.
 			if (SettingMode.m_UPCE.nSupplementDigits == 0)
 			{
 				strValue = LOCALIZE.GET("None");
@@ -154,6 +154,11 @@ namespace GalnoTec
 			else if (SettingMode.m_UPCE.nSupplementDigits == 4)
 			{
 				strValue = LOCALIZE.GET("AutoDetection");
+				Global.InsertItem(this.listViewData, 7, strName, strValue);
+			}
+			else
+			{
+				strValue = SettingMode.m_UPCE.nSupplementDigits.ToString();
 				Global.InsertItem(this.listViewData, 7, strName, strValue);
 			}
 			//bTruncateLeadingZero
