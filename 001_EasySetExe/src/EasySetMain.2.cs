@@ -113,7 +113,7 @@ namespace EasySetExe
                     strCmd += " 00";
                 }
                 strNodeText = strNodeText + " " + strComposeChar;
-                Barcode((uint)0, strCmd, strNodeText);
+                Barcode(0, strCmd, strNodeText);
             }
         }
 
@@ -151,7 +151,7 @@ namespace EasySetExe
                     strCmd += " 00";
                 }
                 strNodeText = strNodeText + " " + strComposeChar;
-                Barcode((uint)0, strCmd, strNodeText);
+                Barcode(0, strCmd, strNodeText);
             }
         }
 
@@ -173,7 +173,7 @@ namespace EasySetExe
                     strCmd = strCmd + " " + strValue;
                 }
                 strNodeText = strNodeText + " " + strComposeChar;
-                Barcode((uint)0, strCmd, strNodeText);
+                Barcode(0, strCmd, strNodeText);
             }
         }
 
@@ -195,7 +195,7 @@ namespace EasySetExe
                     strCmd = strCmd + " " + strValue;
                 }
                 strNodeText = strNodeText + " " + strComposeChar;
-                Barcode((uint)0, strCmd, strNodeText);
+                Barcode(0, strCmd, strNodeText);
             }
         }
 
@@ -213,7 +213,7 @@ namespace EasySetExe
                 string strValue = lengthFrm.Value;
                 strCmd = strCmd + " " + Convert.ToInt32(strValue).ToString("X2");
                 strNodeText = strNodeText + " " + strValue;
-                Barcode((uint)0, strCmd, strNodeText);
+                Barcode(0, strCmd, strNodeText);
             }
         }
 
@@ -230,7 +230,7 @@ namespace EasySetExe
                 string strValue = lengthFrm.Value;
                 strCmd = strCmd + " " + Convert.ToInt32(strValue).ToString("X4");
                 strNodeText = strNodeText + " " + strValue;
-                Barcode((uint)0, strCmd, strNodeText);
+                Barcode(0, strCmd, strNodeText);
             }
         }
         private void SelectBarcodeType(string strCmd, string strNodeText)
@@ -243,7 +243,7 @@ namespace EasySetExe
                 // its own.
                 strCmd += frm.Value;
                 strNodeText = strNodeText + " " + frm.BarcodeType;
-                Barcode((uint)0, strCmd, strNodeText);
+                Barcode(0, strCmd, strNodeText);
             }
         }
     }

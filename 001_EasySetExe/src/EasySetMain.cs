@@ -471,7 +471,7 @@ namespace EasySetExe
                                 {
                                     strCommand = m_CommandList[i].ToString();
                                 }
-                                strText = (string)m_TextList[i].ToString();
+                                strText = m_TextList[i].ToString();
 
                                 Label label = new Label();
                                 // Each group adds 120 px on top of the 20 px per-entry step. For
@@ -545,7 +545,7 @@ namespace EasySetExe
                                 {
                                     strCommand = m_CommandList[i].ToString();
                                 }
-                                strText = (string)m_TextList[i].ToString();
+                                strText = m_TextList[i].ToString();
 
                                 Label label = new Label();
                                 label.Location = new System.Drawing.Point(57, (5 + i * 20) + j * 120); 
@@ -608,7 +608,7 @@ namespace EasySetExe
                             {
                                 strCommand = m_CommandList[i].ToString();
                             }
-                            strText = (string)m_TextList[i].ToString();
+                            strText = m_TextList[i].ToString();
 
                             Label label = new Label();
                             label.Location = new System.Drawing.Point(57, (5 + i * 20));
@@ -738,7 +738,7 @@ namespace EasySetExe
                                 {
                                     strCommand = m_CommandList[i].ToString();
                                 }
-                                strText = (string)m_TextList[i].ToString();
+                                strText = m_TextList[i].ToString();
 
                                 Label label = new Label();
                                 // The per-group step is 300 px instead of 120 because the zoomed
@@ -800,7 +800,7 @@ namespace EasySetExe
                                 {
                                     strCommand = m_CommandList[i].ToString();
                                 }
-                                strText = (string)m_TextList[i].ToString();
+                                strText = m_TextList[i].ToString();
 
                                 Label label = new Label();
                                 label.Location = new Point(57, (5 + i * 20) + j * 300);
@@ -860,7 +860,7 @@ namespace EasySetExe
                             {
                                 strCommand = m_CommandList[i].ToString();
                             }
-                            strText = (string)m_TextList[i].ToString();
+                            strText = m_TextList[i].ToString();
 
                             Label label = new Label();
                             label.Location = new System.Drawing.Point(57, (5 + i * 20));

@@ -287,7 +287,7 @@ namespace EasySetExe
                 return 0;
             System.Text.ASCIIEncoding asciiEncoding = new System.Text.ASCIIEncoding();
 
-            int intAsciiCode = (int)asciiEncoding.GetBytes(character)[0];
+            int intAsciiCode = asciiEncoding.GetBytes(character)[0];
             return intAsciiCode;
         }
         public static String ASCIIToString(int asciiCode)

@@ -202,22 +202,22 @@ namespace GalnoTec
 			if (index == 7)	//strCodeID
 			{
 				condition = "";
-				Child = new Setting((string)listViewData.FocusedItem.SubItems[0].Text, Global.StringToASCII((string)listViewData.FocusedItem.SubItems[1].Text).ToString(), condition);
+				Child = new Setting(listViewData.FocusedItem.SubItems[0].Text, Global.StringToASCII(listViewData.FocusedItem.SubItems[1].Text).ToString(), condition);
 			}
 			else if ((index == 0) || (index == 1) || (index == 2) || (index == 10) || (index == 11))
 			{
 				condition = "cmbValue";
-				Child = new Setting((string)listViewData.FocusedItem.SubItems[0].Text, (string)listViewData.FocusedItem.SubItems[1].Text, condition);
+				Child = new Setting(listViewData.FocusedItem.SubItems[0].Text, listViewData.FocusedItem.SubItems[1].Text, condition);
 			}
 			else if (index == 9)
 			{
 				condition = "cmbNone";
-				Child = new Setting((string)listViewData.FocusedItem.SubItems[0].Text, (string)listViewData.FocusedItem.SubItems[1].Text, condition);
+				Child = new Setting(listViewData.FocusedItem.SubItems[0].Text, listViewData.FocusedItem.SubItems[1].Text, condition);
 			}
 			else
 			{
 				condition = "";
-				Child = new Setting((string)listViewData.FocusedItem.SubItems[0].Text, (string)listViewData.FocusedItem.SubItems[1].Text, condition);
+				Child = new Setting(listViewData.FocusedItem.SubItems[0].Text, listViewData.FocusedItem.SubItems[1].Text, condition);
 			}
 			
 			// Nothing is written unless the dialog closes with OK. Cancelling leaves SettingMode

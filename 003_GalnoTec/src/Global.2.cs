@@ -458,7 +458,7 @@ namespace GalnoTec
                 System.Text.ASCIIEncoding asciiEncoding = new System.Text.ASCIIEncoding();
                 // Only the first character counts: "AB" gives 65. A character outside ASCII
                 // encodes as '?' (63) under ASCIIEncoding's default fallback.
-                int intAsciiCode = (int)asciiEncoding.GetBytes(character)[0];
+                int intAsciiCode = asciiEncoding.GetBytes(character)[0];
 
                 return intAsciiCode;
             }

@@ -115,7 +115,7 @@ namespace GalnoTec
                 System.Text.ASCIIEncoding asciiEncoding = new System.Text.ASCIIEncoding();
                 // ASCIIEncoding replaces any character above 127 with '?', so non-ASCII input such
                 // as "é" gives 63.
-                int intAsciiCode = (int)asciiEncoding.GetBytes(character)[0];
+                int intAsciiCode = asciiEncoding.GetBytes(character)[0];
                 return (intAsciiCode);
             }
         }

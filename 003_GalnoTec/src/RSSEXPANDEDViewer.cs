@@ -90,17 +90,17 @@ namespace GalnoTec
 			if (index == 5)	//strCodeID
 			{
 				condition = "";
-				Child = new Setting((string)listViewData.FocusedItem.SubItems[0].Text, Global.StringToASCII((string)listViewData.FocusedItem.SubItems[1].Text).ToString(), condition);
+				Child = new Setting(listViewData.FocusedItem.SubItems[0].Text, Global.StringToASCII(listViewData.FocusedItem.SubItems[1].Text).ToString(), condition);
 			}
 			else if ((index == 0) || (index == 7))
 			{
 				condition = "cmbValue";
-				Child = new Setting((string)listViewData.FocusedItem.SubItems[0].Text, (string)listViewData.FocusedItem.SubItems[1].Text, condition);
+				Child = new Setting(listViewData.FocusedItem.SubItems[0].Text, listViewData.FocusedItem.SubItems[1].Text, condition);
 			}
 			else
 			{
 				condition = "";
-				Child = new Setting((string)listViewData.FocusedItem.SubItems[0].Text, (string)listViewData.FocusedItem.SubItems[1].Text, condition);
+				Child = new Setting(listViewData.FocusedItem.SubItems[0].Text, listViewData.FocusedItem.SubItems[1].Text, condition);
 			}
 			
 			DialogResult result;
@@ -132,7 +132,7 @@ namespace GalnoTec
 				//TruncateEnding
 				if (index == 4)
 				{
-					SettingMode.m_RSSEXPANDED.nTruncateEnding = Global.CheckNum((string)Child.Value, "Truncate ending max is ", "Truncate ending min is ", 15, 0, SettingMode.m_RSSEXPANDED.nTruncateEnding);
+					SettingMode.m_RSSEXPANDED.nTruncateEnding = Global.CheckNum(Child.Value, "Truncate ending max is ", "Truncate ending min is ", 15, 0, SettingMode.m_RSSEXPANDED.nTruncateEnding);
 				}
 				//strCodeID
 				if (index == 5)

@@ -252,8 +252,8 @@ namespace GalnoTec
             // after the last dot in BarcodeSetting is dropped, so every command there must end
             // with '.'.
             int length = strCommand.Length - 1;
-            int rxDataBufferLength = (int)32;
-            int rxDataLength = (int)0;
+            int rxDataBufferLength = 32;
+            int rxDataLength = 0;
             // The loop runs zero times when BarcodeSetting contains no '.', because Length − 1 is
             // then 0. Retset and disconnect still run, and the method can return true without
             // having sent any command.
@@ -321,8 +321,8 @@ namespace GalnoTec
                 string strCommandline = strCommand[i];
                 strCommandline += ".";
                 byte[] txDataBuffer = System.Text.Encoding.Default.GetBytes(strCommandline);
-                int rxDataBufferLength = (int)32;
-                int rxDataLength = (int)0;
+                int rxDataBufferLength = 32;
+                int rxDataLength = 0;
                 lErrCode = BrinotiaDll.hhpSendMessage(txDataBuffer, txDataBuffer.Length, false, rxDataBuffer, rxDataBufferLength, ref rxDataLength);
                 if (lErrCode != BrinotiaDll.Result_t.RSLT_OK)
                 {
@@ -457,8 +457,8 @@ namespace GalnoTec
         private string GetCommand(string strCmd)
         {
             Byte[] pSndBuf = Encoding.Default.GetBytes(strCmd);
-            int rxDataBufferLength = (int)32;
-            int rxDataLength = (int)0;
+            int rxDataBufferLength = 32;
+            int rxDataLength = 0;
             // The reply is capped by the 32 passed as the buffer length.
             byte[] rxDataBuffer = new byte[32];
             BrinotiaDll.hhpSendMessage(pSndBuf, pSndBuf.Length, false, rxDataBuffer, rxDataBufferLength, ref rxDataLength);
@@ -1099,8 +1099,8 @@ namespace GalnoTec
         private Boolean Retset()
         {
             Byte[] rxDataBuffer = new Byte[32];
-            int rxDataBufferLength = (int)32;
-            int rxDataLength = (int)0;
+            int rxDataBufferLength = 32;
+            int rxDataLength = 0;
             // Built byte by byte rather than from a string, so Encoding.Default plays no part in
             // this message.
             byte[] pSndBuf = new byte[3];
