@@ -1007,15 +1007,15 @@ namespace GalnoTec
 
             if (currentCulture == "zh-CN")
             {
-                LOCALIZE.Resource = new System.Resources.ResourceManager("GalnoTec.DalvoVio.ch-CHS", System.Reflection.Assembly.GetExecutingAssembly());
+                LOCALIZE.Resource = new System.Resources.ResourceManager("GalnoTec.Language.ch-CHS", System.Reflection.Assembly.GetExecutingAssembly());
             }
             else if (currentCulture == "zh-TW")
             {
-                LOCALIZE.Resource = new System.Resources.ResourceManager("GalnoTec.DalvoVio.ch-CHT", System.Reflection.Assembly.GetExecutingAssembly());
+                LOCALIZE.Resource = new System.Resources.ResourceManager("GalnoTec.Language.ch-CHT", System.Reflection.Assembly.GetExecutingAssembly());
             }
             else
             {
-                LOCALIZE.Resource = new System.Resources.ResourceManager("GalnoTec.DalvoVio", System.Reflection.Assembly.GetExecutingAssembly());
+                LOCALIZE.Resource = new System.Resources.ResourceManager("GalnoTec.Language", System.Reflection.Assembly.GetExecutingAssembly());
             }
         }
 

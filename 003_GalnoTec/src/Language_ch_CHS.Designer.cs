@@ -12,14 +12,14 @@ namespace GalnoTec {
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Resources.Tools.StronglyTypedResourceBuilder", "2.0.0.0")]
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
     [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
-    internal class DalvoVio {
+    internal class Language_ch_CHS {
         
         private static global::System.Resources.ResourceManager resourceMan;
         
         private static global::System.Globalization.CultureInfo resourceCulture;
         
         [global::System.Diagnostics.CodeAnalysis.SuppressMessageAttribute("Microsoft.Performance", "CA1811:AvoidUncalledPrivateCode")]
-        internal DalvoVio() {
+        internal Language_ch_CHS() {
         }
         
         /// <summary>
@@ -29,7 +29,7 @@ namespace GalnoTec {
         internal static global::System.Resources.ResourceManager ResourceManager {
             get {
                 if (object.ReferenceEquals(resourceMan, null)) {
-                    global::System.Resources.ResourceManager temp = new global::System.Resources.ResourceManager("GalnoTec.DalvoVio", typeof(DalvoVio).Assembly);
+                    global::System.Resources.ResourceManager temp = new global::System.Resources.ResourceManager("GalnoTec.Language.ch-CHS", typeof(Language_ch_CHS).Assembly);
                     resourceMan = temp;
                 }
                 return resourceMan;
@@ -51,14 +51,14 @@ namespace GalnoTec {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to Code postamble:.
+        ///   Looks up a localized string similar to 数据后追加.
         /// </summary>
         internal static string Aftercodedata {
             get {
                 return ResourceManager.GetString("Aftercodedata", resourceCulture);
             }
         }
-
+        
         /// <summary>
         ///   Looks up a localized string similar to AIM ID.
         /// </summary>
@@ -69,7 +69,7 @@ namespace GalnoTec {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to Alternate.
+        ///   Looks up a localized string similar to 备用.
         /// </summary>
         internal static string Alternate {
             get {
@@ -87,7 +87,7 @@ namespace GalnoTec {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to AutoDetection.
+        ///   Looks up a localized string similar to 自动检测.
         /// </summary>
         internal static string AutoDetection {
             get {
@@ -96,7 +96,7 @@ namespace GalnoTec {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to Append.
+        ///   Looks up a localized string similar to 左补零至长度(1-32).
         /// </summary>
         internal static string bAppend {
             get {
@@ -105,7 +105,7 @@ namespace GalnoTec {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to Buzzer.
+        ///   Looks up a localized string similar to 蜂鸣器.
         /// </summary>
         internal static string bBuzzer {
             get {
@@ -114,7 +114,7 @@ namespace GalnoTec {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to Code length.
+        ///   Looks up a localized string similar to 载传输代码长度.
         /// </summary>
         internal static string bCodeLengthTran {
             get {
@@ -123,7 +123,7 @@ namespace GalnoTec {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to Code name.
+        ///   Looks up a localized string similar to 载传输代码名称.
         /// </summary>
         internal static string bCodeNameTran {
             get {
@@ -132,7 +132,7 @@ namespace GalnoTec {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to Conversion.
+        ///   Looks up a localized string similar to UPC-A转EAN-13.
         /// </summary>
         internal static string bConversion {
             get {
@@ -141,7 +141,7 @@ namespace GalnoTec {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to CTS trigger .
+        ///   Looks up a localized string similar to CTS触发.
         /// </summary>
         internal static string bCTSTigger {
             get {
@@ -150,7 +150,7 @@ namespace GalnoTec {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to Code preamble:.
+        ///   Looks up a localized string similar to 数据前追加.
         /// </summary>
         internal static string Beforecodedata {
             get {
@@ -159,7 +159,7 @@ namespace GalnoTec {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to Emulation.
+        ///   Looks up a localized string similar to bEmulation(1-5) :.
         /// </summary>
         internal static string bEmulation {
             get {
@@ -168,7 +168,7 @@ namespace GalnoTec {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to Expansion.
+        ///   Looks up a localized string similar to UPC-E扩展至UPC-A.
         /// </summary>
         internal static string bExpansion {
             get {
@@ -177,7 +177,7 @@ namespace GalnoTec {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to Format.
+        ///   Looks up a localized string similar to 共同格式.
         /// </summary>
         internal static string bFormat {
             get {
@@ -186,7 +186,7 @@ namespace GalnoTec {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to Invert.
+        ///   Looks up a localized string similar to 颜色转换.
         /// </summary>
         internal static string bInvert {
             get {
@@ -195,7 +195,7 @@ namespace GalnoTec {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to Leading A.
+        ///   Looks up a localized string similar to 添加代码前导A.
         /// </summary>
         internal static string bLeadingA {
             get {
@@ -213,7 +213,7 @@ namespace GalnoTec {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to Multiple scan.
+        ///   Looks up a localized string similar to 对称识别.
         /// </summary>
         internal static string bMultiScan {
             get {
@@ -222,7 +222,7 @@ namespace GalnoTec {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to Code Postamble.
+        ///   Looks up a localized string similar to 数据后追加.
         /// </summary>
         internal static string bPostamble {
             get {
@@ -231,7 +231,7 @@ namespace GalnoTec {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to Power on alert.
+        ///   Looks up a localized string similar to 启动报警.
         /// </summary>
         internal static string bPowOnAlert {
             get {
@@ -240,7 +240,7 @@ namespace GalnoTec {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to Code Preamble.
+        ///   Looks up a localized string similar to 数据前追加.
         /// </summary>
         internal static string bPreamble {
             get {
@@ -249,7 +249,7 @@ namespace GalnoTec {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to Read.
+        ///   Looks up a localized string similar to 扫描识别.
         /// </summary>
         internal static string bRead {
             get {
@@ -258,7 +258,7 @@ namespace GalnoTec {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to Cancel (&amp;C).
+        ///   Looks up a localized string similar to Cancel.
         /// </summary>
         internal static string btnCancel {
             get {
@@ -267,7 +267,7 @@ namespace GalnoTec {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to OK (&amp;O).
+        ///   Looks up a localized string similar to OK.
         /// </summary>
         internal static string btnOK {
             get {
@@ -276,7 +276,7 @@ namespace GalnoTec {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to Transmit Checksum.
+        ///   Looks up a localized string similar to 载传输和校验位.
         /// </summary>
         internal static string bTranCheckSum {
             get {
@@ -285,7 +285,7 @@ namespace GalnoTec {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to Transmission.
+        ///   Looks up a localized string similar to 传送.
         /// </summary>
         internal static string bTransmission {
             get {
@@ -294,7 +294,7 @@ namespace GalnoTec {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to Transmit&quot;%d&quot;.
+        ///   Looks up a localized string similar to ISBN码转换.
         /// </summary>
         internal static string bTransmit {
             get {
@@ -303,7 +303,7 @@ namespace GalnoTec {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to Truncate Zero.
+        ///   Looks up a localized string similar to 去起始0.
         /// </summary>
         internal static string bTruncateLeadingZero {
             get {
@@ -312,7 +312,7 @@ namespace GalnoTec {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to Verify Checksum.
+        ///   Looks up a localized string similar to 检验位.
         /// </summary>
         internal static string bVerCheckSum {
             get {
@@ -321,7 +321,7 @@ namespace GalnoTec {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to Continuous.
+        ///   Looks up a localized string similar to 连续模式.
         /// </summary>
         internal static string Continue {
             get {
@@ -330,7 +330,7 @@ namespace GalnoTec {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to Scan mode.
+        ///   Looks up a localized string similar to 连续扫描模式.
         /// </summary>
         internal static string ContinueMode {
             get {
@@ -339,7 +339,7 @@ namespace GalnoTec {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to Data.
+        ///   Looks up a localized string similar to 数据.
         /// </summary>
         internal static string Data {
             get {
@@ -348,7 +348,7 @@ namespace GalnoTec {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to Disable.
+        ///   Looks up a localized string similar to 禁止.
         /// </summary>
         internal static string Disable {
             get {
@@ -357,7 +357,7 @@ namespace GalnoTec {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to Firmware downloading...
+        ///   Looks up a localized string similar to 下载脚本模式.
         /// </summary>
         internal static string Downloading {
             get {
@@ -366,7 +366,7 @@ namespace GalnoTec {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to Eightbits.
+        ///   Looks up a localized string similar to 8数据位.
         /// </summary>
         internal static string Eightbits {
             get {
@@ -375,7 +375,7 @@ namespace GalnoTec {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to Enable.
+        ///   Looks up a localized string similar to 允许.
         /// </summary>
         internal static string Enable {
             get {
@@ -384,7 +384,7 @@ namespace GalnoTec {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to Even.
+        ///   Looks up a localized string similar to 偶校验.
         /// </summary>
         internal static string Even {
             get {
@@ -393,7 +393,7 @@ namespace GalnoTec {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to Evenbits.
+        ///   Looks up a localized string similar to 偶校验位.
         /// </summary>
         internal static string Evenbits {
             get {
@@ -402,7 +402,7 @@ namespace GalnoTec {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to Five digits.
+        ///   Looks up a localized string similar to 5位数字.
         /// </summary>
         internal static string FiveDigits {
             get {
@@ -411,7 +411,7 @@ namespace GalnoTec {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to Full ASCII.
+        ///   Looks up a localized string similar to 完整ASCII.
         /// </summary>
         internal static string FullASCII {
             get {
@@ -420,7 +420,7 @@ namespace GalnoTec {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to Full ASCII only.
+        ///   Looks up a localized string similar to 全ASCII字符.
         /// </summary>
         internal static string FullASCIIonly {
             get {
@@ -429,7 +429,7 @@ namespace GalnoTec {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to Level off.
+        ///   Looks up a localized string similar to 有条码.
         /// </summary>
         internal static string Goodreadoff {
             get {
@@ -438,7 +438,7 @@ namespace GalnoTec {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to HEX.
+        ///   Looks up a localized string similar to 十六进制数格式.
         /// </summary>
         internal static string Hex {
             get {
@@ -447,7 +447,7 @@ namespace GalnoTec {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to ASCII.
+        ///   Looks up a localized string similar to 系统参数.
         /// </summary>
         internal static string lbASCII {
             get {
@@ -456,7 +456,7 @@ namespace GalnoTec {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to Character.
+        ///   Looks up a localized string similar to 字符.
         /// </summary>
         internal static string lbCharacter {
             get {
@@ -465,7 +465,7 @@ namespace GalnoTec {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to Decimal.
+        ///   Looks up a localized string similar to 十进制数.
         /// </summary>
         internal static string lbDecimal {
             get {
@@ -474,7 +474,7 @@ namespace GalnoTec {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to Directly.
+        ///   Looks up a localized string similar to 传送码名称、基本参数、功能参数设置后直接生效.
         /// </summary>
         internal static string lbdirectly {
             get {
@@ -483,7 +483,7 @@ namespace GalnoTec {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to Drag to choose characters.
+        ///   Looks up a localized string similar to 添加二维码组成部分.
         /// </summary>
         internal static string lbDrag {
             get {
@@ -492,7 +492,7 @@ namespace GalnoTec {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to Name.
+        ///   Looks up a localized string similar to 名称.
         /// </summary>
         internal static string lbName {
             get {
@@ -501,7 +501,7 @@ namespace GalnoTec {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to Value.
+        ///   Looks up a localized string similar to 值.
         /// </summary>
         internal static string lbValue {
             get {
@@ -510,7 +510,7 @@ namespace GalnoTec {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to Lower case.
+        ///   Looks up a localized string similar to 小写.
         /// </summary>
         internal static string Lowercase {
             get {
@@ -519,7 +519,7 @@ namespace GalnoTec {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to Momentary.
+        ///   Looks up a localized string similar to 触发扫描模式.
         /// </summary>
         internal static string Momentary {
             get {
@@ -528,7 +528,7 @@ namespace GalnoTec {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to Baudrate.
+        ///   Looks up a localized string similar to 波特率(0-9) :.
         /// </summary>
         internal static string nBaudrate {
             get {
@@ -537,7 +537,7 @@ namespace GalnoTec {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to Beep loudness.
+        ///   Looks up a localized string similar to 蜂鸣器音量(1-5).
         /// </summary>
         internal static string nBeeploudness {
             get {
@@ -546,7 +546,7 @@ namespace GalnoTec {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to Block transmission delay.
+        ///   Looks up a localized string similar to 块传送延迟(0ms-5ms) :.
         /// </summary>
         internal static string nBlockTranDelay {
             get {
@@ -555,7 +555,7 @@ namespace GalnoTec {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to Inter-character delay.
+        ///   Looks up a localized string similar to 字传送延迟(0.1ms) :.
         /// </summary>
         internal static string nCharacterDelay {
             get {
@@ -564,7 +564,7 @@ namespace GalnoTec {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to ID position.
+        ///   Looks up a localized string similar to 编码ID位置(1-127) :.
         /// </summary>
         internal static string nCodeIDPosition {
             get {
@@ -573,7 +573,7 @@ namespace GalnoTec {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to Code ID transmission.
+        ///   Looks up a localized string similar to 编码ID传输(1-2) :.
         /// </summary>
         internal static string nCodeIDTransmission {
             get {
@@ -582,7 +582,7 @@ namespace GalnoTec {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to Good read LED confirm.
+        ///   Looks up a localized string similar to 自动确认(1-15) :.
         /// </summary>
         internal static string nConfim {
             get {
@@ -591,7 +591,7 @@ namespace GalnoTec {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to Conversion format.
+        ///   Looks up a localized string similar to 转换.
         /// </summary>
         internal static string nConversion {
             get {
@@ -600,7 +600,7 @@ namespace GalnoTec {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to Databit.
+        ///   Looks up a localized string similar to 数据位(1-2) :.
         /// </summary>
         internal static string nDatabit {
             get {
@@ -609,7 +609,7 @@ namespace GalnoTec {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to Delay setting.
+        ///   Looks up a localized string similar to 延长LED和所有模式延迟至(0秒-25秒) :.
         /// </summary>
         internal static string nDelay {
             get {
@@ -618,7 +618,7 @@ namespace GalnoTec {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to Flow control.
+        ///   Looks up a localized string similar to 流程控制(1-2) :.
         /// </summary>
         internal static string nFlowCtrl {
             get {
@@ -627,7 +627,7 @@ namespace GalnoTec {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to Insert Position 1.
+        ///   Looks up a localized string similar to 预置字符4.
         /// </summary>
         internal static string nInsert1 {
             get {
@@ -636,7 +636,7 @@ namespace GalnoTec {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to Insert Position 2.
+        ///   Looks up a localized string similar to 预置字符5.
         /// </summary>
         internal static string nInsert2 {
             get {
@@ -645,7 +645,7 @@ namespace GalnoTec {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to Insert Position 3.
+        ///   Looks up a localized string similar to 预置字符6.
         /// </summary>
         internal static string nInsert3 {
             get {
@@ -654,7 +654,7 @@ namespace GalnoTec {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to Insert Position 4.
+        ///   Looks up a localized string similar to 预置字符7.
         /// </summary>
         internal static string nInsert4 {
             get {
@@ -663,7 +663,7 @@ namespace GalnoTec {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to Insert Position.
+        ///   Looks up a localized string similar to 预置字符组.
         /// </summary>
         internal static string nInsertGroup {
             get {
@@ -672,7 +672,7 @@ namespace GalnoTec {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to Max: .
+        ///   Looks up a localized string similar to 最大值.
         /// </summary>
         internal static string nMax {
             get {
@@ -681,7 +681,7 @@ namespace GalnoTec {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to Maximum.
+        ///   Looks up a localized string similar to 最大值.
         /// </summary>
         internal static string nMaximum {
             get {
@@ -690,7 +690,7 @@ namespace GalnoTec {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to Min: .
+        ///   Looks up a localized string similar to 最小值(0-9999) :.
         /// </summary>
         internal static string nMin {
             get {
@@ -699,7 +699,7 @@ namespace GalnoTec {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to Minimum.
+        ///   Looks up a localized string similar to 最小值.
         /// </summary>
         internal static string nMinimum {
             get {
@@ -708,7 +708,7 @@ namespace GalnoTec {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to None.
+        ///   Looks up a localized string similar to 无.
         /// </summary>
         internal static string None {
             get {
@@ -717,7 +717,7 @@ namespace GalnoTec {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to Parity.
+        ///   Looks up a localized string similar to 奇偶性(1-3) :.
         /// </summary>
         internal static string nParity {
             get {
@@ -726,7 +726,7 @@ namespace GalnoTec {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to Position.
+        ///   Looks up a localized string similar to 位置(1-9999) :.
         /// </summary>
         internal static string nPosition {
             get {
@@ -735,7 +735,7 @@ namespace GalnoTec {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to Response delay.
+        ///   Looks up a localized string similar to 请求延迟(200ms) :.
         /// </summary>
         internal static string nResponseDelay {
             get {
@@ -744,7 +744,7 @@ namespace GalnoTec {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to Scanning mode.
+        ///   Looks up a localized string similar to 扫描方式.
         /// </summary>
         internal static string nScanMode {
             get {
@@ -753,7 +753,7 @@ namespace GalnoTec {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to Standby option.
+        ///   Looks up a localized string similar to 按键松开后，LED和条码输出延迟(0-25秒) :.
         /// </summary>
         internal static string nStandby {
             get {
@@ -762,7 +762,7 @@ namespace GalnoTec {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to Start or end type.
+        ///   Looks up a localized string similar to 结束或者开始码类型.
         /// </summary>
         internal static string nStartorEndType {
             get {
@@ -771,7 +771,7 @@ namespace GalnoTec {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to Stopbit.
+        ///   Looks up a localized string similar to 停止位(1-2) :.
         /// </summary>
         internal static string nStopbit {
             get {
@@ -780,7 +780,7 @@ namespace GalnoTec {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to Supplement digits.
+        ///   Looks up a localized string similar to 补充码位数.
         /// </summary>
         internal static string nSupplementDigits {
             get {
@@ -789,7 +789,7 @@ namespace GalnoTec {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to Beep tone duration.
+        ///   Looks up a localized string similar to 音调时间(10ms) :.
         /// </summary>
         internal static string nToneDuration {
             get {
@@ -798,7 +798,7 @@ namespace GalnoTec {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to Beep tone frequency.
+        ///   Looks up a localized string similar to 音调频率(60-150HZ) :.
         /// </summary>
         internal static string nToneFreq {
             get {
@@ -807,7 +807,7 @@ namespace GalnoTec {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to End count.
+        ///   Looks up a localized string similar to 截断结尾.
         /// </summary>
         internal static string nTruncateEnding {
             get {
@@ -816,7 +816,7 @@ namespace GalnoTec {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to Leading count.
+        ///   Looks up a localized string similar to 截断开始.
         /// </summary>
         internal static string nTruncateLeading {
             get {
@@ -825,7 +825,7 @@ namespace GalnoTec {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to Numeric only.
+        ///   Looks up a localized string similar to 只包含数字.
         /// </summary>
         internal static string Numericonly {
             get {
@@ -834,7 +834,7 @@ namespace GalnoTec {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to Odd.
+        ///   Looks up a localized string similar to 奇校验.
         /// </summary>
         internal static string Odd {
             get {
@@ -843,7 +843,7 @@ namespace GalnoTec {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to One bit.
+        ///   Looks up a localized string similar to 1位.
         /// </summary>
         internal static string Onebit {
             get {
@@ -852,7 +852,7 @@ namespace GalnoTec {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to Control One Digit.
+        ///   Looks up a localized string similar to 1位数字.
         /// </summary>
         internal static string OneDigit {
             get {
@@ -861,7 +861,7 @@ namespace GalnoTec {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to Proprietary ID.
+        ///   Looks up a localized string similar to ProprietaryID.
         /// </summary>
         internal static string ProprietaryID {
             get {
@@ -870,7 +870,7 @@ namespace GalnoTec {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to 1.2s.
+        ///   Looks up a localized string similar to 120秒.
         /// </summary>
         internal static string second120 {
             get {
@@ -879,7 +879,7 @@ namespace GalnoTec {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to 1.5s.
+        ///   Looks up a localized string similar to 150秒.
         /// </summary>
         internal static string second150 {
             get {
@@ -888,7 +888,7 @@ namespace GalnoTec {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to 1.8s.
+        ///   Looks up a localized string similar to 180秒.
         /// </summary>
         internal static string second180 {
             get {
@@ -897,7 +897,7 @@ namespace GalnoTec {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to 0.3s.
+        ///   Looks up a localized string similar to 30秒.
         /// </summary>
         internal static string second30 {
             get {
@@ -906,7 +906,7 @@ namespace GalnoTec {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to 0.6s.
+        ///   Looks up a localized string similar to 60秒.
         /// </summary>
         internal static string second60 {
             get {
@@ -915,7 +915,7 @@ namespace GalnoTec {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to 0.9s.
+        ///   Looks up a localized string similar to 90秒.
         /// </summary>
         internal static string second90 {
             get {
@@ -924,7 +924,7 @@ namespace GalnoTec {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to Setting:.
+        ///   Looks up a localized string similar to 设置.
         /// </summary>
         internal static string Setting {
             get {
@@ -933,7 +933,7 @@ namespace GalnoTec {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to Standard.
+        ///   Looks up a localized string similar to 标准ASCII.
         /// </summary>
         internal static string Standard {
             get {
@@ -942,7 +942,7 @@ namespace GalnoTec {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to Code ID.
+        ///   Looks up a localized string similar to 编码ID.
         /// </summary>
         internal static string strCodeID {
             get {
@@ -951,7 +951,7 @@ namespace GalnoTec {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to Field.
+        ///   Looks up a localized string similar to 域.
         /// </summary>
         internal static string strField {
             get {
@@ -960,7 +960,7 @@ namespace GalnoTec {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to Customer Setting.
+        ///   Looks up a localized string similar to 字串设置.
         /// </summary>
         internal static string StringSetting {
             get {
@@ -969,7 +969,7 @@ namespace GalnoTec {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to Insert Position 1.
+        ///   Looks up a localized string similar to 预置字符.
         /// </summary>
         internal static string strInsert1 {
             get {
@@ -978,7 +978,7 @@ namespace GalnoTec {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to Insert Position 2.
+        ///   Looks up a localized string similar to 预置字符.
         /// </summary>
         internal static string strInsert2 {
             get {
@@ -987,7 +987,7 @@ namespace GalnoTec {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to Insert Position 3.
+        ///   Looks up a localized string similar to 预置字符.
         /// </summary>
         internal static string strInsert3 {
             get {
@@ -996,7 +996,7 @@ namespace GalnoTec {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to Insert Position 4.
+        ///   Looks up a localized string similar to 预置字符.
         /// </summary>
         internal static string strInsert4 {
             get {
@@ -1041,7 +1041,7 @@ namespace GalnoTec {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to UCC or EAN128 ID.
+        ///   Looks up a localized string similar to UCC或者EAN128 ID.
         /// </summary>
         internal static string strUCCorEAN128ID {
             get {
@@ -1050,7 +1050,7 @@ namespace GalnoTec {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to Timeout off.
+        ///   Looks up a localized string similar to 关闭读码超时.
         /// </summary>
         internal static string Timeoutoff {
             get {
@@ -1059,7 +1059,7 @@ namespace GalnoTec {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to Twobits.
+        ///   Looks up a localized string similar to 2位.
         /// </summary>
         internal static string Twobits {
             get {
@@ -1068,7 +1068,7 @@ namespace GalnoTec {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to Control Two Digit.
+        ///   Looks up a localized string similar to 2位数字.
         /// </summary>
         internal static string TwoDigit {
             get {
@@ -1077,7 +1077,7 @@ namespace GalnoTec {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to Two digits.
+        ///   Looks up a localized string similar to 2位数字.
         /// </summary>
         internal static string TwoDigits {
             get {
@@ -1086,7 +1086,7 @@ namespace GalnoTec {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to UCC &gt; EAN128.
+        ///   Looks up a localized string similar to UCC/EAN128码转换.
         /// </summary>
         internal static string UCCandEAN128 {
             get {
@@ -1095,7 +1095,7 @@ namespace GalnoTec {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to Firmware uploading...
+        ///   Looks up a localized string similar to 上传参数模式.
         /// </summary>
         internal static string Uploading {
             get {
@@ -1104,7 +1104,7 @@ namespace GalnoTec {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to Upper case.
+        ///   Looks up a localized string similar to 大写.
         /// </summary>
         internal static string Uppercase {
             get {

@@ -12,14 +12,14 @@ namespace GalnoTec {
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Resources.Tools.StronglyTypedResourceBuilder", "2.0.0.0")]
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
     [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
-    internal class DalvoVio_ch_CHS {
+    internal class Language {
         
         private static global::System.Resources.ResourceManager resourceMan;
         
         private static global::System.Globalization.CultureInfo resourceCulture;
         
         [global::System.Diagnostics.CodeAnalysis.SuppressMessageAttribute("Microsoft.Performance", "CA1811:AvoidUncalledPrivateCode")]
-        internal DalvoVio_ch_CHS() {
+        internal Language() {
         }
         
         /// <summary>
@@ -29,7 +29,7 @@ namespace GalnoTec {
         internal static global::System.Resources.ResourceManager ResourceManager {
             get {
                 if (object.ReferenceEquals(resourceMan, null)) {
-                    global::System.Resources.ResourceManager temp = new global::System.Resources.ResourceManager("GalnoTec.DalvoVio.ch-CHS", typeof(DalvoVio_ch_CHS).Assembly);
+                    global::System.Resources.ResourceManager temp = new global::System.Resources.ResourceManager("GalnoTec.Language", typeof(Language).Assembly);
                     resourceMan = temp;
                 }
                 return resourceMan;
@@ -51,14 +51,14 @@ namespace GalnoTec {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to 数据后追加.
+        ///   Looks up a localized string similar to Code postamble:.
         /// </summary>
         internal static string Aftercodedata {
             get {
                 return ResourceManager.GetString("Aftercodedata", resourceCulture);
             }
         }
-        
+
         /// <summary>
         ///   Looks up a localized string similar to AIM ID.
         /// </summary>
@@ -69,7 +69,7 @@ namespace GalnoTec {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to 备用.
+        ///   Looks up a localized string similar to Alternate.
         /// </summary>
         internal static string Alternate {
             get {
@@ -87,7 +87,7 @@ namespace GalnoTec {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to 自动检测.
+        ///   Looks up a localized string similar to AutoDetection.
         /// </summary>
         internal static string AutoDetection {
             get {
@@ -96,7 +96,7 @@ namespace GalnoTec {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to 左补零至长度(1-32).
+        ///   Looks up a localized string similar to Append.
         /// </summary>
         internal static string bAppend {
             get {
@@ -105,7 +105,7 @@ namespace GalnoTec {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to 蜂鸣器.
+        ///   Looks up a localized string similar to Buzzer.
         /// </summary>
         internal static string bBuzzer {
             get {
@@ -114,7 +114,7 @@ namespace GalnoTec {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to 载传输代码长度.
+        ///   Looks up a localized string similar to Code length.
         /// </summary>
         internal static string bCodeLengthTran {
             get {
@@ -123,7 +123,7 @@ namespace GalnoTec {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to 载传输代码名称.
+        ///   Looks up a localized string similar to Code name.
         /// </summary>
         internal static string bCodeNameTran {
             get {
@@ -132,7 +132,7 @@ namespace GalnoTec {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to UPC-A转EAN-13.
+        ///   Looks up a localized string similar to Conversion.
         /// </summary>
         internal static string bConversion {
             get {
@@ -141,7 +141,7 @@ namespace GalnoTec {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to CTS触发.
+        ///   Looks up a localized string similar to CTS trigger .
         /// </summary>
         internal static string bCTSTigger {
             get {
@@ -150,7 +150,7 @@ namespace GalnoTec {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to 数据前追加.
+        ///   Looks up a localized string similar to Code preamble:.
         /// </summary>
         internal static string Beforecodedata {
             get {
@@ -159,7 +159,7 @@ namespace GalnoTec {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to bEmulation(1-5) :.
+        ///   Looks up a localized string similar to Emulation.
         /// </summary>
         internal static string bEmulation {
             get {
@@ -168,7 +168,7 @@ namespace GalnoTec {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to UPC-E扩展至UPC-A.
+        ///   Looks up a localized string similar to Expansion.
         /// </summary>
         internal static string bExpansion {
             get {
@@ -177,7 +177,7 @@ namespace GalnoTec {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to 共同格式.
+        ///   Looks up a localized string similar to Format.
         /// </summary>
         internal static string bFormat {
             get {
@@ -186,7 +186,7 @@ namespace GalnoTec {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to 颜色转换.
+        ///   Looks up a localized string similar to Invert.
         /// </summary>
         internal static string bInvert {
             get {
@@ -195,7 +195,7 @@ namespace GalnoTec {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to 添加代码前导A.
+        ///   Looks up a localized string similar to Leading A.
         /// </summary>
         internal static string bLeadingA {
             get {
@@ -213,7 +213,7 @@ namespace GalnoTec {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to 对称识别.
+        ///   Looks up a localized string similar to Multiple scan.
         /// </summary>
         internal static string bMultiScan {
             get {
@@ -222,7 +222,7 @@ namespace GalnoTec {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to 数据后追加.
+        ///   Looks up a localized string similar to Code Postamble.
         /// </summary>
         internal static string bPostamble {
             get {
@@ -231,7 +231,7 @@ namespace GalnoTec {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to 启动报警.
+        ///   Looks up a localized string similar to Power on alert.
         /// </summary>
         internal static string bPowOnAlert {
             get {
@@ -240,7 +240,7 @@ namespace GalnoTec {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to 数据前追加.
+        ///   Looks up a localized string similar to Code Preamble.
         /// </summary>
         internal static string bPreamble {
             get {
@@ -249,7 +249,7 @@ namespace GalnoTec {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to 扫描识别.
+        ///   Looks up a localized string similar to Read.
         /// </summary>
         internal static string bRead {
             get {
@@ -258,7 +258,7 @@ namespace GalnoTec {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to Cancel.
+        ///   Looks up a localized string similar to Cancel (&amp;C).
         /// </summary>
         internal static string btnCancel {
             get {
@@ -267,7 +267,7 @@ namespace GalnoTec {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to OK.
+        ///   Looks up a localized string similar to OK (&amp;O).
         /// </summary>
         internal static string btnOK {
             get {
@@ -276,7 +276,7 @@ namespace GalnoTec {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to 载传输和校验位.
+        ///   Looks up a localized string similar to Transmit Checksum.
         /// </summary>
         internal static string bTranCheckSum {
             get {
@@ -285,7 +285,7 @@ namespace GalnoTec {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to 传送.
+        ///   Looks up a localized string similar to Transmission.
         /// </summary>
         internal static string bTransmission {
             get {
@@ -294,7 +294,7 @@ namespace GalnoTec {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to ISBN码转换.
+        ///   Looks up a localized string similar to Transmit&quot;%d&quot;.
         /// </summary>
         internal static string bTransmit {
             get {
@@ -303,7 +303,7 @@ namespace GalnoTec {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to 去起始0.
+        ///   Looks up a localized string similar to Truncate Zero.
         /// </summary>
         internal static string bTruncateLeadingZero {
             get {
@@ -312,7 +312,7 @@ namespace GalnoTec {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to 检验位.
+        ///   Looks up a localized string similar to Verify Checksum.
         /// </summary>
         internal static string bVerCheckSum {
             get {
@@ -321,7 +321,7 @@ namespace GalnoTec {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to 连续模式.
+        ///   Looks up a localized string similar to Continuous.
         /// </summary>
         internal static string Continue {
             get {
@@ -330,7 +330,7 @@ namespace GalnoTec {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to 连续扫描模式.
+        ///   Looks up a localized string similar to Scan mode.
         /// </summary>
         internal static string ContinueMode {
             get {
@@ -339,7 +339,7 @@ namespace GalnoTec {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to 数据.
+        ///   Looks up a localized string similar to Data.
         /// </summary>
         internal static string Data {
             get {
@@ -348,7 +348,7 @@ namespace GalnoTec {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to 禁止.
+        ///   Looks up a localized string similar to Disable.
         /// </summary>
         internal static string Disable {
             get {
@@ -357,7 +357,7 @@ namespace GalnoTec {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to 下载脚本模式.
+        ///   Looks up a localized string similar to Firmware downloading...
         /// </summary>
         internal static string Downloading {
             get {
@@ -366,7 +366,7 @@ namespace GalnoTec {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to 8数据位.
+        ///   Looks up a localized string similar to Eightbits.
         /// </summary>
         internal static string Eightbits {
             get {
@@ -375,7 +375,7 @@ namespace GalnoTec {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to 允许.
+        ///   Looks up a localized string similar to Enable.
         /// </summary>
         internal static string Enable {
             get {
@@ -384,7 +384,7 @@ namespace GalnoTec {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to 偶校验.
+        ///   Looks up a localized string similar to Even.
         /// </summary>
         internal static string Even {
             get {
@@ -393,7 +393,7 @@ namespace GalnoTec {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to 偶校验位.
+        ///   Looks up a localized string similar to Evenbits.
         /// </summary>
         internal static string Evenbits {
             get {
@@ -402,7 +402,7 @@ namespace GalnoTec {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to 5位数字.
+        ///   Looks up a localized string similar to Five digits.
         /// </summary>
         internal static string FiveDigits {
             get {
@@ -411,7 +411,7 @@ namespace GalnoTec {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to 完整ASCII.
+        ///   Looks up a localized string similar to Full ASCII.
         /// </summary>
         internal static string FullASCII {
             get {
@@ -420,7 +420,7 @@ namespace GalnoTec {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to 全ASCII字符.
+        ///   Looks up a localized string similar to Full ASCII only.
         /// </summary>
         internal static string FullASCIIonly {
             get {
@@ -429,7 +429,7 @@ namespace GalnoTec {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to 有条码.
+        ///   Looks up a localized string similar to Level off.
         /// </summary>
         internal static string Goodreadoff {
             get {
@@ -438,7 +438,7 @@ namespace GalnoTec {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to 十六进制数格式.
+        ///   Looks up a localized string similar to HEX.
         /// </summary>
         internal static string Hex {
             get {
@@ -447,7 +447,7 @@ namespace GalnoTec {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to 系统参数.
+        ///   Looks up a localized string similar to ASCII.
         /// </summary>
         internal static string lbASCII {
             get {
@@ -456,7 +456,7 @@ namespace GalnoTec {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to 字符.
+        ///   Looks up a localized string similar to Character.
         /// </summary>
         internal static string lbCharacter {
             get {
@@ -465,7 +465,7 @@ namespace GalnoTec {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to 十进制数.
+        ///   Looks up a localized string similar to Decimal.
         /// </summary>
         internal static string lbDecimal {
             get {
@@ -474,7 +474,7 @@ namespace GalnoTec {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to 传送码名称、基本参数、功能参数设置后直接生效.
+        ///   Looks up a localized string similar to Directly.
         /// </summary>
         internal static string lbdirectly {
             get {
@@ -483,7 +483,7 @@ namespace GalnoTec {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to 添加二维码组成部分.
+        ///   Looks up a localized string similar to Drag to choose characters.
         /// </summary>
         internal static string lbDrag {
             get {
@@ -492,7 +492,7 @@ namespace GalnoTec {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to 名称.
+        ///   Looks up a localized string similar to Name.
         /// </summary>
         internal static string lbName {
             get {
@@ -501,7 +501,7 @@ namespace GalnoTec {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to 值.
+        ///   Looks up a localized string similar to Value.
         /// </summary>
         internal static string lbValue {
             get {
@@ -510,7 +510,7 @@ namespace GalnoTec {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to 小写.
+        ///   Looks up a localized string similar to Lower case.
         /// </summary>
         internal static string Lowercase {
             get {
@@ -519,7 +519,7 @@ namespace GalnoTec {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to 触发扫描模式.
+        ///   Looks up a localized string similar to Momentary.
         /// </summary>
         internal static string Momentary {
             get {
@@ -528,7 +528,7 @@ namespace GalnoTec {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to 波特率(0-9) :.
+        ///   Looks up a localized string similar to Baudrate.
         /// </summary>
         internal static string nBaudrate {
             get {
@@ -537,7 +537,7 @@ namespace GalnoTec {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to 蜂鸣器音量(1-5).
+        ///   Looks up a localized string similar to Beep loudness.
         /// </summary>
         internal static string nBeeploudness {
             get {
@@ -546,7 +546,7 @@ namespace GalnoTec {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to 块传送延迟(0ms-5ms) :.
+        ///   Looks up a localized string similar to Block transmission delay.
         /// </summary>
         internal static string nBlockTranDelay {
             get {
@@ -555,7 +555,7 @@ namespace GalnoTec {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to 字传送延迟(0.1ms) :.
+        ///   Looks up a localized string similar to Inter-character delay.
         /// </summary>
         internal static string nCharacterDelay {
             get {
@@ -564,7 +564,7 @@ namespace GalnoTec {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to 编码ID位置(1-127) :.
+        ///   Looks up a localized string similar to ID position.
         /// </summary>
         internal static string nCodeIDPosition {
             get {
@@ -573,7 +573,7 @@ namespace GalnoTec {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to 编码ID传输(1-2) :.
+        ///   Looks up a localized string similar to Code ID transmission.
         /// </summary>
         internal static string nCodeIDTransmission {
             get {
@@ -582,7 +582,7 @@ namespace GalnoTec {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to 自动确认(1-15) :.
+        ///   Looks up a localized string similar to Good read LED confirm.
         /// </summary>
         internal static string nConfim {
             get {
@@ -591,7 +591,7 @@ namespace GalnoTec {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to 转换.
+        ///   Looks up a localized string similar to Conversion format.
         /// </summary>
         internal static string nConversion {
             get {
@@ -600,7 +600,7 @@ namespace GalnoTec {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to 数据位(1-2) :.
+        ///   Looks up a localized string similar to Databit.
         /// </summary>
         internal static string nDatabit {
             get {
@@ -609,7 +609,7 @@ namespace GalnoTec {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to 延长LED和所有模式延迟至(0秒-25秒) :.
+        ///   Looks up a localized string similar to Delay setting.
         /// </summary>
         internal static string nDelay {
             get {
@@ -618,7 +618,7 @@ namespace GalnoTec {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to 流程控制(1-2) :.
+        ///   Looks up a localized string similar to Flow control.
         /// </summary>
         internal static string nFlowCtrl {
             get {
@@ -627,7 +627,7 @@ namespace GalnoTec {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to 预置字符4.
+        ///   Looks up a localized string similar to Insert Position 1.
         /// </summary>
         internal static string nInsert1 {
             get {
@@ -636,7 +636,7 @@ namespace GalnoTec {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to 预置字符5.
+        ///   Looks up a localized string similar to Insert Position 2.
         /// </summary>
         internal static string nInsert2 {
             get {
@@ -645,7 +645,7 @@ namespace GalnoTec {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to 预置字符6.
+        ///   Looks up a localized string similar to Insert Position 3.
         /// </summary>
         internal static string nInsert3 {
             get {
@@ -654,7 +654,7 @@ namespace GalnoTec {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to 预置字符7.
+        ///   Looks up a localized string similar to Insert Position 4.
         /// </summary>
         internal static string nInsert4 {
             get {
@@ -663,7 +663,7 @@ namespace GalnoTec {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to 预置字符组.
+        ///   Looks up a localized string similar to Insert Position.
         /// </summary>
         internal static string nInsertGroup {
             get {
@@ -672,7 +672,7 @@ namespace GalnoTec {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to 最大值.
+        ///   Looks up a localized string similar to Max: .
         /// </summary>
         internal static string nMax {
             get {
@@ -681,7 +681,7 @@ namespace GalnoTec {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to 最大值.
+        ///   Looks up a localized string similar to Maximum.
         /// </summary>
         internal static string nMaximum {
             get {
@@ -690,7 +690,7 @@ namespace GalnoTec {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to 最小值(0-9999) :.
+        ///   Looks up a localized string similar to Min: .
         /// </summary>
         internal static string nMin {
             get {
@@ -699,7 +699,7 @@ namespace GalnoTec {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to 最小值.
+        ///   Looks up a localized string similar to Minimum.
         /// </summary>
         internal static string nMinimum {
             get {
@@ -708,7 +708,7 @@ namespace GalnoTec {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to 无.
+        ///   Looks up a localized string similar to None.
         /// </summary>
         internal static string None {
             get {
@@ -717,7 +717,7 @@ namespace GalnoTec {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to 奇偶性(1-3) :.
+        ///   Looks up a localized string similar to Parity.
         /// </summary>
         internal static string nParity {
             get {
@@ -726,7 +726,7 @@ namespace GalnoTec {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to 位置(1-9999) :.
+        ///   Looks up a localized string similar to Position.
         /// </summary>
         internal static string nPosition {
             get {
@@ -735,7 +735,7 @@ namespace GalnoTec {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to 请求延迟(200ms) :.
+        ///   Looks up a localized string similar to Response delay.
         /// </summary>
         internal static string nResponseDelay {
             get {
@@ -744,7 +744,7 @@ namespace GalnoTec {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to 扫描方式.
+        ///   Looks up a localized string similar to Scanning mode.
         /// </summary>
         internal static string nScanMode {
             get {
@@ -753,7 +753,7 @@ namespace GalnoTec {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to 按键松开后，LED和条码输出延迟(0-25秒) :.
+        ///   Looks up a localized string similar to Standby option.
         /// </summary>
         internal static string nStandby {
             get {
@@ -762,7 +762,7 @@ namespace GalnoTec {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to 结束或者开始码类型.
+        ///   Looks up a localized string similar to Start or end type.
         /// </summary>
         internal static string nStartorEndType {
             get {
@@ -771,7 +771,7 @@ namespace GalnoTec {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to 停止位(1-2) :.
+        ///   Looks up a localized string similar to Stopbit.
         /// </summary>
         internal static string nStopbit {
             get {
@@ -780,7 +780,7 @@ namespace GalnoTec {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to 补充码位数.
+        ///   Looks up a localized string similar to Supplement digits.
         /// </summary>
         internal static string nSupplementDigits {
             get {
@@ -789,7 +789,7 @@ namespace GalnoTec {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to 音调时间(10ms) :.
+        ///   Looks up a localized string similar to Beep tone duration.
         /// </summary>
         internal static string nToneDuration {
             get {
@@ -798,7 +798,7 @@ namespace GalnoTec {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to 音调频率(60-150HZ) :.
+        ///   Looks up a localized string similar to Beep tone frequency.
         /// </summary>
         internal static string nToneFreq {
             get {
@@ -807,7 +807,7 @@ namespace GalnoTec {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to 截断结尾.
+        ///   Looks up a localized string similar to End count.
         /// </summary>
         internal static string nTruncateEnding {
             get {
@@ -816,7 +816,7 @@ namespace GalnoTec {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to 截断开始.
+        ///   Looks up a localized string similar to Leading count.
         /// </summary>
         internal static string nTruncateLeading {
             get {
@@ -825,7 +825,7 @@ namespace GalnoTec {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to 只包含数字.
+        ///   Looks up a localized string similar to Numeric only.
         /// </summary>
         internal static string Numericonly {
             get {
@@ -834,7 +834,7 @@ namespace GalnoTec {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to 奇校验.
+        ///   Looks up a localized string similar to Odd.
         /// </summary>
         internal static string Odd {
             get {
@@ -843,7 +843,7 @@ namespace GalnoTec {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to 1位.
+        ///   Looks up a localized string similar to One bit.
         /// </summary>
         internal static string Onebit {
             get {
@@ -852,7 +852,7 @@ namespace GalnoTec {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to 1位数字.
+        ///   Looks up a localized string similar to Control One Digit.
         /// </summary>
         internal static string OneDigit {
             get {
@@ -861,7 +861,7 @@ namespace GalnoTec {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to ProprietaryID.
+        ///   Looks up a localized string similar to Proprietary ID.
         /// </summary>
         internal static string ProprietaryID {
             get {
@@ -870,7 +870,7 @@ namespace GalnoTec {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to 120秒.
+        ///   Looks up a localized string similar to 1.2s.
         /// </summary>
         internal static string second120 {
             get {
@@ -879,7 +879,7 @@ namespace GalnoTec {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to 150秒.
+        ///   Looks up a localized string similar to 1.5s.
         /// </summary>
         internal static string second150 {
             get {
@@ -888,7 +888,7 @@ namespace GalnoTec {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to 180秒.
+        ///   Looks up a localized string similar to 1.8s.
         /// </summary>
         internal static string second180 {
             get {
@@ -897,7 +897,7 @@ namespace GalnoTec {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to 30秒.
+        ///   Looks up a localized string similar to 0.3s.
         /// </summary>
         internal static string second30 {
             get {
@@ -906,7 +906,7 @@ namespace GalnoTec {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to 60秒.
+        ///   Looks up a localized string similar to 0.6s.
         /// </summary>
         internal static string second60 {
             get {
@@ -915,7 +915,7 @@ namespace GalnoTec {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to 90秒.
+        ///   Looks up a localized string similar to 0.9s.
         /// </summary>
         internal static string second90 {
             get {
@@ -924,7 +924,7 @@ namespace GalnoTec {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to 设置.
+        ///   Looks up a localized string similar to Setting:.
         /// </summary>
         internal static string Setting {
             get {
@@ -933,7 +933,7 @@ namespace GalnoTec {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to 标准ASCII.
+        ///   Looks up a localized string similar to Standard.
         /// </summary>
         internal static string Standard {
             get {
@@ -942,7 +942,7 @@ namespace GalnoTec {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to 编码ID.
+        ///   Looks up a localized string similar to Code ID.
         /// </summary>
         internal static string strCodeID {
             get {
@@ -951,7 +951,7 @@ namespace GalnoTec {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to 域.
+        ///   Looks up a localized string similar to Field.
         /// </summary>
         internal static string strField {
             get {
@@ -960,7 +960,7 @@ namespace GalnoTec {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to 字串设置.
+        ///   Looks up a localized string similar to Customer Setting.
         /// </summary>
         internal static string StringSetting {
             get {
@@ -969,7 +969,7 @@ namespace GalnoTec {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to 预置字符.
+        ///   Looks up a localized string similar to Insert Position 1.
         /// </summary>
         internal static string strInsert1 {
             get {
@@ -978,7 +978,7 @@ namespace GalnoTec {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to 预置字符.
+        ///   Looks up a localized string similar to Insert Position 2.
         /// </summary>
         internal static string strInsert2 {
             get {
@@ -987,7 +987,7 @@ namespace GalnoTec {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to 预置字符.
+        ///   Looks up a localized string similar to Insert Position 3.
         /// </summary>
         internal static string strInsert3 {
             get {
@@ -996,7 +996,7 @@ namespace GalnoTec {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to 预置字符.
+        ///   Looks up a localized string similar to Insert Position 4.
         /// </summary>
         internal static string strInsert4 {
             get {
@@ -1041,7 +1041,7 @@ namespace GalnoTec {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to UCC或者EAN128 ID.
+        ///   Looks up a localized string similar to UCC or EAN128 ID.
         /// </summary>
         internal static string strUCCorEAN128ID {
             get {
@@ -1050,7 +1050,7 @@ namespace GalnoTec {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to 关闭读码超时.
+        ///   Looks up a localized string similar to Timeout off.
         /// </summary>
         internal static string Timeoutoff {
             get {
@@ -1059,7 +1059,7 @@ namespace GalnoTec {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to 2位.
+        ///   Looks up a localized string similar to Twobits.
         /// </summary>
         internal static string Twobits {
             get {
@@ -1068,7 +1068,7 @@ namespace GalnoTec {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to 2位数字.
+        ///   Looks up a localized string similar to Control Two Digit.
         /// </summary>
         internal static string TwoDigit {
             get {
@@ -1077,7 +1077,7 @@ namespace GalnoTec {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to 2位数字.
+        ///   Looks up a localized string similar to Two digits.
         /// </summary>
         internal static string TwoDigits {
             get {
@@ -1086,7 +1086,7 @@ namespace GalnoTec {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to UCC/EAN128码转换.
+        ///   Looks up a localized string similar to UCC &gt; EAN128.
         /// </summary>
         internal static string UCCandEAN128 {
             get {
@@ -1095,7 +1095,7 @@ namespace GalnoTec {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to 上传参数模式.
+        ///   Looks up a localized string similar to Firmware uploading...
         /// </summary>
         internal static string Uploading {
             get {
@@ -1104,7 +1104,7 @@ namespace GalnoTec {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to 大写.
+        ///   Looks up a localized string similar to Upper case.
         /// </summary>
         internal static string Uppercase {
             get {
