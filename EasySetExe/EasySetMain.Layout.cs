@@ -111,7 +111,7 @@ namespace EasySetExe
             this.Controls.Add(menuStrip);
             this.MainMenuStrip = menuStrip;
             this.Text = "EasySet";
-            this.Load += SCMMain_Load;
+            this.Load += EasySetMain_Load;
             this.FormClosed += EasySetMain_FormClosed;
             this.splitContainer1.SplitterDistance = 420;
             this.mSplitContainer1.SplitterDistance = 300;

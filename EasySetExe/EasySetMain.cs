@@ -94,7 +94,7 @@ namespace EasySetExe
 
         #region OnClick
 
-        private void SCMMain_Load(object sender, EventArgs e)
+        private void EasySetMain_Load(object sender, EventArgs e)
         {
             // This is the smallest size at which the toolbar and split layout are kept usable.
             this.MinimumSize = new Size(880, 440);
