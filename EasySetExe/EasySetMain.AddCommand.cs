@@ -17,36 +17,16 @@ namespace EasySetExe
         /// </summary>
         private void Barcode(uint nSymbology, string strCmd, string strNodeText)
         {
-            // A concatenated view is rebuilt first: the panel is cleared and every stored command
-            // is drawn again as a separate barcode, before the new command is added.
-            if (m_bConcatenate || m_bConcatenatePDF)
+            // A concatenated view is split back first, as a second press of its concatenate button
+            // does: every stored command is drawn again as a separate barcode, before the new
+            // command is added.
+            if (m_bConcatenate)
             {
-                // The arrays are sized from m_nCount, so m_nCount must equal the list counts or
-                // CopyTo will throw.
-                string[] strCmdArr = new string[m_nCount];
-                string[] strTextArr = new string[m_nCount];
-
-                panelView.Controls.Clear();
-
-                // Counters and lists are reset before the replay because each replayed entry
-                // is appended again and uses m_nCount as the drawing index.
-                m_nCount = 0;
-                m_CommandList.CopyTo(strCmdArr);
-                m_TextList.CopyTo(strTextArr);
-                m_CommandList.Clear();
-                m_TextList.Clear();
-
-                for (int j = 0; j < strCmdArr.Length; j++)
-                {
-                    // Replayed entries are drawn with symbology 0, whatever symbology they were
-                    // first added with.
-                    GenerateBarcode(0, m_nCount, strTextArr[j], strCmdArr[j]);
-                    m_nCount++;
-                    m_TextList.Add(strTextArr[j]);
-                    m_CommandList.Add(strCmdArr[j]);
-                }
-                m_bConcatenate = false;
-                m_bConcatenatePDF = false;
+                Concatenate();
+            }
+            else if (m_bConcatenatePDF)
+            {
+                ConcatenatePDF();
             }
 
             {
