@@ -237,7 +237,7 @@ namespace GalnoTec
 
                 //set commport parameters
 
-                result = LanleNex.BrinotiaDll.InitialPort(nPort, 7, 8, 0, 1);
+                result = LanleNex.BrinotiaDll.InitialPort(nPort, nBaudrate, nDatabits, nParity, nStopbits);
                 // A non-zero result from InitialPort means the port did not open, so there is
                 // nothing to close.
                 if (result != 0)
@@ -287,7 +287,7 @@ namespace GalnoTec
                 fDlg.Show();
 
                 int result;
-                result = LanleNex.BrinotiaDll.InitialPort(nPort, 7, 8, 0, 1);
+                result = LanleNex.BrinotiaDll.InitialPort(nPort, nBaudrate, nDatabits, nParity, nStopbits);
                 if (result != 0)
                 {
                     return false;
@@ -570,7 +570,7 @@ namespace GalnoTec
                 }
                 int result;
                 const int TRANS_ERROR = 1;
-                result = LanleNex.BrinotiaDll.InitialPort(nPort, 7, 8, 0, 1);
+                result = LanleNex.BrinotiaDll.InitialPort(nPort, nBaudrate, nDatabits, nParity, nStopbits);
                 if (result != 0)
                 {
                     return false;
@@ -814,7 +814,7 @@ namespace GalnoTec
                 fDlg.Show();
 
                 int result;
-                result = LanleNex.BrinotiaDll.InitialPort(nPort, 7, 8, 0, 1);
+                result = LanleNex.BrinotiaDll.InitialPort(nPort, nBaudrate, nDatabits, nParity, nStopbits);
                 if (result != 0)
                 {
                     return false;
@@ -1185,7 +1185,7 @@ namespace GalnoTec
 
                 int result;
                 const int TRANS_ERROR = 1;
-                result = LanleNex.BrinotiaDll.InitialPort(nPort, 7, 8, 0, 1);
+                result = LanleNex.BrinotiaDll.InitialPort(nPort, nBaudrate, nDatabits, nParity, nStopbits);
                 if (result != 0)
                 {
                     return false;
