@@ -176,9 +176,10 @@ namespace GalnoTec
             string strtype;
             for (int i = 0; i < settedcount; i++)
             {
-                // This drops the first four characters of a stored type before comparing. A stored
-                // entry shorter than four characters throws here.
-                strtype = SettingMode.m_SUFFIX.strBarcodeType[i].ToString().Remove(0, 4);
+                // This drops the "Add:" prefix of a stored type before comparing; a plain name,
+                // such as "MSI", is compared as it is.
+                strtype = SettingMode.m_SUFFIX.strBarcodeType[i].ToString();
+                if (strtype.StartsWith("Add:", StringComparison.Ordinal)) strtype = strtype.Remove(0, 4);
 
                 if (cmbSymbology.Items.Contains(strtype))
                 {
